@@ -1,0 +1,1118 @@
+internal partial class Module1
+{
+    internal static void InitSalYes()
+    {
+        ath = global::vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitSalNo()
+    {
+        atf = global::vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitSalMaybe()
+    {
+        atd = global::vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitSalNoAccess()
+    {
+        atb = global::vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitSalRead()
+    {
+        asz = global::vc_attributes.AccessType.Read;
+    }
+    internal static void InitSalWrite()
+    {
+        asx = global::vc_attributes.AccessType.Write;
+    }
+    internal static void InitSalReadWrite()
+    {
+        asv = global::vc_attributes.AccessType.ReadWrite;
+    }
+    [global::System.Security.SecurityCritical]
+    internal unsafe static int _atexit_m(delegate*<void> _Function)
+    {
+        return _atexit_m_appdomain(_Function);
+    }
+    [global::System.Security.SecurityCritical]
+    internal unsafe static int atexit(delegate*<void> _Function)
+    {
+        return _atexit_m_appdomain(_Function);
+    }
+    internal unsafe static void MutexInit(global::std._Mutex* self)
+    {
+        dwa(self);
+    }
+    internal unsafe static void MutexLock(global::std._Mutex* self)
+    {
+        dwb(self);
+    }
+    internal unsafe static void MutexUnlock(global::std._Mutex* self)
+    {
+        dwc(self);
+    }
+    internal static void InitInfinity()
+    {
+        ast = double.PositiveInfinity;
+    }
+    internal static void InitHugeValue()
+    {
+        asr = ast;
+    }
+    internal unsafe static global::std.exception* ExceptionAssign(global::std.exception* self, global::std.exception* other)
+    {
+        if ((nint)self != (nint)other)
+        {
+            if (*(byte*)((nint)self + 8) != 0)
+            {
+                free((void*)*(int*)((nint)self + 4));
+            }
+            *(int*)((nint)self + 4) = 0;
+            *(sbyte*)((nint)self + 8) = 0;
+            if (*(byte*)((nint)other + 8) != 0)
+            {
+                ExceptionCopyText(self, (sbyte*)*(int*)((nint)other + 4));
+            }
+            else
+            {
+                *(int*)((nint)self + 4) = *(int*)((nint)other + 4);
+            }
+        }
+        return self;
+    }
+    internal unsafe static void ExceptionCopyText(global::std.exception* self, sbyte* text)
+    {
+        if (text != null)
+        {
+            sbyte* end = text;
+            if (*text != 0)
+            {
+                do
+                {
+                    end = (sbyte*)((nint)end + 1);
+                }
+                while (*end != 0);
+            }
+            void* buffer;
+            uint size = (uint)(int)((nint)end - (nint)text + 1);
+            buffer = malloc(size);
+            *(int*)((nint)self + 4) = (int)buffer;
+            if (buffer != null)
+            {
+                strcpy_s((sbyte*)buffer, size, text);
+                *(sbyte*)((nint)self + 8) = 1;
+            }
+        }
+    }
+    internal unsafe static void ExceptionTidy(global::std.exception* self)
+    {
+        if (*(byte*)((nint)self + 8) != 0)
+        {
+            free((void*)*(int*)((nint)self + 4));
+        }
+        *(int*)((nint)self + 4) = 0;
+        *(sbyte*)((nint)self + 8) = 0;
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    internal unsafe static global::std._Exception_ptr* ExceptionPtrAssign(global::std._Exception_ptr* self, global::std._Exception_ptr* _Rhs)
+    {
+        __ExceptionPtrCopy((void*)self, (void*)_Rhs);
+        return self;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)]
+    internal unsafe static char WCharToCharType(ushort* _Meta)
+    {
+        return (char)(*_Meta);
+    }
+    internal unsafe static ushort WCharToIntType(char* _Ch)
+    {
+        return *(ushort*)_Ch;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool WCharEqIntType(ushort* _Left, ushort* _Right)
+    {
+        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+    }
+    internal static ushort WCharEof()
+    {
+        return 65535;
+    }
+    internal unsafe static ushort UShortToCharType(ushort* _Meta)
+    {
+        return *_Meta;
+    }
+    internal unsafe static ushort UShortToIntType(ushort* _Ch)
+    {
+        return *_Ch;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool UShortEqIntType(ushort* _Left, ushort* _Right)
+    {
+        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+    }
+    internal static ushort UShortEof()
+    {
+        return 65535;
+    }
+    internal unsafe static sbyte* CharMove(sbyte* _First1, sbyte* _First2, uint _Count)
+    {
+        return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+    }
+    internal unsafe static void CharAssign(sbyte* _Left, sbyte* _Right)
+    {
+        *_Left = *_Right;
+    }
+    internal unsafe static sbyte CharToCharType(int* _Meta)
+    {
+        return (sbyte)(*_Meta);
+    }
+    internal unsafe static int CharToIntType(sbyte* _Ch)
+    {
+        return (byte)(*_Ch);
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool CharEqIntType(int* _Left, int* _Right)
+    {
+        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+    }
+    internal static int CharEof()
+    {
+        return -1;
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    internal unsafe static global::std._Container_base12* ContainerBaseAssign(global::std._Container_base12* self, global::std._Container_base12* other)
+    {
+        *(int*)self = 0;
+        return self;
+    }
+    internal unsafe static void IteratorAdopt(global::std._Iterator_base12* self, global::std._Container_base12* _Parent)
+    {
+        if (_Parent != null)
+        {
+            *(int*)self = *(int*)_Parent;
+        }
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    internal unsafe static global::std.ct* CtypeBaseAssign(global::std.ct* self, global::std.ct* other)
+    {
+        return self;
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    internal unsafe static global::std._Timevec* TimevecMoveAssign(global::std._Timevec* self, global::std._Timevec* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)_Right = 0;
+        return self;
+    }
+    internal unsafe static global::std._Timevec* TimevecMoveConstruct(global::std._Timevec* self, global::std._Timevec* _Right)
+    {
+        *(int*)self = *(int*)_Right;
+        *(int*)_Right = 0;
+        return self;
+    }
+    internal unsafe static void FacetIncref(global::std.locale.facet* self)
+    {
+        uint count;
+        int lockKind;
+        bool locked = false;
+        lockKind = 0;
+        global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
+        try
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
+            try
+            {
+            }
+            finally
+            {
+                ivx(lockKind);
+                locked = true;
+            }
+            count = (uint)(*(int*)((nint)self + 4));
+            if (count < uint.MaxValue)
+            {
+                *(int*)((nint)self + 4) = (int)count + 1;
+            }
+        }
+        finally
+        {
+            if (locked)
+            {
+                ivw(lockKind);
+            }
+        }
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    internal unsafe static global::std.locale* LocaleAssign(global::std.locale* self, global::std.locale* _Right)
+    {
+        int facet = *(int*)_Right;
+        *(int*)self = facet;
+        FacetIncref((global::std.locale.facet*)facet);
+        return self;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool CodecvtBaseAlwaysNoconv(global::std.codecvt_base* self)
+    {
+        return true;
+    }
+    internal unsafe static int CodecvtBaseMaxLength(global::std.codecvt_base* self)
+    {
+        return 1;
+    }
+    internal unsafe static int CodecvtBaseEncoding(global::std.codecvt_base* self)
+    {
+        return 1;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool CodecvtWCharAlwaysNoconv(global::std.cv* self)
+    {
+        return false;
+    }
+    internal unsafe static int CodecvtWCharMaxLength(global::std.cv* self)
+    {
+        return 5;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool CodecvtUShortAlwaysNoconv(global::std.cw* self)
+    {
+        return false;
+    }
+    internal unsafe static int CodecvtUShortMaxLength(global::std.cw* self)
+    {
+        return 5;
+    }
+    internal unsafe static void CtypeCharTidy(global::std.cx* self)
+    {
+        int deleteFlag = *(int*)((nint)self + 20);
+        if (0 < deleteFlag)
+        {
+            free((void*)*(int*)((nint)self + 16));
+        }
+        else if (deleteFlag < 0)
+        {
+            efk(*(int*)((nint)self + 16));
+        }
+    }
+    internal unsafe static sbyte CtypeCharToLower(global::std.cx* self, sbyte _Ch)
+    {
+        return (sbyte)_Tolower((byte)_Ch, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static sbyte* CtypeCharToLower(global::std.cx* self, sbyte* _First, sbyte* _Last)
+    {
+        if ((nint)_First != (nint)_Last)
+        {
+            global::std.cx* table = (global::std.cx*)((nint)self + 8);
+            do
+            {
+                *_First = (sbyte)_Tolower((byte)(*_First), (global::_Ctypevec*)table);
+                _First = (sbyte*)((nint)_First + 1);
+            }
+            while ((nint)_First != (nint)_Last);
+        }
+        return _First;
+    }
+    internal unsafe static sbyte CtypeCharToUpper(global::std.cx* self, sbyte _Ch)
+    {
+        return (sbyte)_Toupper((byte)_Ch, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static sbyte* CtypeCharToUpper(global::std.cx* self, sbyte* _First, sbyte* _Last)
+    {
+        if ((nint)_First != (nint)_Last)
+        {
+            global::std.cx* table = (global::std.cx*)((nint)self + 8);
+            do
+            {
+                *_First = (sbyte)_Toupper((byte)(*_First), (global::_Ctypevec*)table);
+                _First = (sbyte*)((nint)_First + 1);
+            }
+            while ((nint)_First != (nint)_Last);
+        }
+        return _First;
+    }
+    internal unsafe static sbyte CtypeCharWiden(global::std.cx* self, sbyte _Byte)
+    {
+        return _Byte;
+    }
+    internal unsafe static sbyte CtypeCharNarrow(global::std.cx* self, sbyte _Ch, sbyte __unnamed001)
+    {
+        return _Ch;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool CtypeWCharIs(global::std.cy* self, short _Maskval, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
+    {
+        int result;
+        if ((short)(_Getwctype(_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) == 0)
+        {
+            result = 0;
+        }
+        else
+        {
+            result = 1;
+        }
+        return (byte)result != 0;
+    }
+    internal unsafe static char* CtypeWCharIs(global::std.cy* self, char* _First, char* _Last, short* _Dest)
+    {
+        return _Getwctypes(_First, _Last, _Dest, (global::_Ctypevec*)((nint)self + 8));
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)]
+    internal unsafe static char CtypeWCharToLower(global::std.cy* self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
+    {
+        return _Towlower(_Ch, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static char* CtypeWCharToLower(global::std.cy* self, char* _First, char* _Last)
+    {
+        if ((nint)_First != (nint)_Last)
+        {
+            global::std.cy* table = (global::std.cy*)((nint)self + 8);
+            do
+            {
+                *_First = _Towlower((char)(*(ushort*)_First), (global::_Ctypevec*)table);
+                _First = (char*)((nint)_First + 2);
+            }
+            while ((nint)_First != (nint)_Last);
+        }
+        return _First;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)]
+    internal unsafe static char CtypeWCharToUpper(global::std.cy* self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
+    {
+        return _Towupper(_Ch, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static char* CtypeWCharToUpper(global::std.cy* self, char* _First, char* _Last)
+    {
+        if ((nint)_First != (nint)_Last)
+        {
+            global::std.cy* table = (global::std.cy*)((nint)self + 8);
+            do
+            {
+                *_First = _Towupper((char)(*(ushort*)_First), (global::_Ctypevec*)table);
+                _First = (char*)((nint)_First + 2);
+            }
+            while ((nint)_First != (nint)_Last);
+        }
+        return _First;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool CtypeUShortIs(global::std.cz* self, short _Maskval, ushort _Ch)
+    {
+        int result;
+        if ((short)(_Getwctype((char)_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) == 0)
+        {
+            result = 0;
+        }
+        else
+        {
+            result = 1;
+        }
+        return (byte)result != 0;
+    }
+    internal unsafe static ushort* CtypeUShortIs(global::std.cz* self, ushort* _First, ushort* _Last, short* _Dest)
+    {
+        return (ushort*)_Getwctypes((char*)_First, (char*)_Last, _Dest, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static ushort CtypeUShortToLower(global::std.cz* self, ushort _Ch)
+    {
+        return _Towlower((char)_Ch, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static ushort* CtypeUShortToLower(global::std.cz* self, ushort* _First, ushort* _Last)
+    {
+        if ((nint)_First != (nint)_Last)
+        {
+            global::std.cz* table = (global::std.cz*)((nint)self + 8);
+            do
+            {
+                *(char*)_First = _Towlower((char)(*_First), (global::_Ctypevec*)table);
+                _First = (ushort*)((nint)_First + 2);
+            }
+            while ((nint)_First != (nint)_Last);
+        }
+        return _First;
+    }
+    internal unsafe static ushort CtypeUShortToUpper(global::std.cz* self, ushort _Ch)
+    {
+        return _Towupper((char)_Ch, (global::_Ctypevec*)((nint)self + 8));
+    }
+    internal unsafe static ushort* CtypeUShortToUpper(global::std.cz* self, ushort* _First, ushort* _Last)
+    {
+        if ((nint)_First != (nint)_Last)
+        {
+            global::std.cz* table = (global::std.cz*)((nint)self + 8);
+            do
+            {
+                *(char*)_First = _Towupper((char)(*_First), (global::_Ctypevec*)table);
+                _First = (ushort*)((nint)_First + 2);
+            }
+            while ((nint)_First != (nint)_Last);
+        }
+        return _First;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool ErrorCategoryEquals(global::std.error_category* self, global::std.error_category* _Right)
+    {
+        return (byte)((nint)self == (nint)_Right ? 1 : 0) != 0;
+    }
+    internal unsafe static int ErrorCodeValue(global::std.error_code* self)
+    {
+        return *(int*)self;
+    }
+    internal unsafe static global::std.error_category* ErrorCodeCategory(global::std.error_code* self)
+    {
+        return (global::std.error_category*)*(int*)((nint)self + 4);
+    }
+    internal unsafe static global::std.error_condition* ErrorConditionConstruct(global::std.error_condition* self, int _Val, global::std.error_category* _Cat)
+    {
+        *(int*)self = _Val;
+        *(int*)((nint)self + 4) = (int)_Cat;
+        return self;
+    }
+    internal unsafe static int ErrorConditionValue(global::std.error_condition* self)
+    {
+        return *(int*)self;
+    }
+    internal unsafe static global::std.error_category* ErrorConditionCategory(global::std.error_condition* self)
+    {
+        return (global::std.error_category*)*(int*)((nint)self + 4);
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool ErrorConditionEquals(global::std.error_condition* self, global::std.error_condition* _Right)
+    {
+        int result;
+        if ((byte)(*(int*)((nint)self + 4) == *(int*)((nint)_Right + 4) ? 1 : 0) != 0 && *(int*)self == *(int*)_Right)
+        {
+            result = 1;
+        }
+        else
+        {
+            result = 0;
+        }
+        return (byte)result != 0;
+    }
+    internal unsafe static global::std.error_condition* ErrorCategoryDefaultCondition(global::std.error_category* self, global::std.error_condition* result, int _Errval)
+    {
+        *(int*)result = _Errval;
+        *(int*)((nint)result + 4) = (int)self;
+        return result;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool ErrorCategoryEquivalent(global::std.error_category* self, global::std.error_code* _Code, int _Errval)
+    {
+        int result;
+        if ((byte)((nint)self == *(int*)((nint)_Code + 4) ? 1 : 0) != 0 && *(int*)_Code == _Errval)
+        {
+            result = 1;
+        }
+        else
+        {
+            result = 0;
+        }
+        return (byte)result != 0;
+    }
+    internal unsafe static void InitNext()
+    {
+        next = null;
+    }
+    internal unsafe static void InitAnfang()
+    {
+        anfang = null;
+    }
+    internal unsafe static void InitRNext()
+    {
+        r_next = null;
+    }
+    internal unsafe static void InitRAnfang()
+    {
+        r_anfang = null;
+    }
+    internal static void InitScrollAnz()
+    {
+        scroll_anz = 0;
+    }
+    internal static void InitRScrollAnz()
+    {
+        r_scroll_anz = 0;
+    }
+    internal static void InitPfadIsset()
+    {
+        pfad_isset = 0;
+    }
+    internal unsafe static void anhaengen(sbyte* nummer, sbyte* bezeichnung, int anzahl, float preis, float mwst)
+    {
+        artikel* last;
+        sbyte* descSource;
+        sbyte* numberSource;
+        artikel* nextField;
+        void* block;
+        artikel* descTarget;
+        sbyte* descRead;
+        artikel* numberTarget;
+        sbyte* numberRead;
+        sbyte descChar, numberChar;
+        if (anfang == null)
+        {
+            void* memory;
+            anfang = (artikel*)(memory = malloc(116u));
+            if (memory == null)
+            {
+                global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz vorhanden!");
+            }
+            else
+            {
+                numberRead = nummer;
+                numberTarget = anfang;
+                sbyte firstDescChar;
+                sbyte firstNumberChar;
+                do
+                {
+                    firstNumberChar = *numberRead;
+                    *(sbyte*)numberTarget = firstNumberChar;
+                    numberRead = (sbyte*)((nint)numberRead + 1);
+                    numberTarget = (artikel*)((nint)numberTarget + 1);
+                }
+                while (firstNumberChar != 0);
+                descRead = bezeichnung;
+                descTarget = (artikel*)((nint)anfang + 50L);
+                do
+                {
+                    firstDescChar = *descRead;
+                    *(sbyte*)descTarget = firstDescChar;
+                    descRead = (sbyte*)((nint)descRead + 1);
+                    descTarget = (artikel*)((nint)descTarget + 1);
+                }
+                while (firstDescChar != 0);
+                *(int*)((nint)anfang + 100L) = anzahl;
+                *(float*)((nint)anfang + 104L) = preis;
+                *(float*)((nint)anfang + 108L) = mwst;
+                *(int*)((nint)anfang + 112L) = 0;
+            }
+        }
+        else
+        {
+            last = anfang;
+            nextField = (artikel*)((nint)last + 112L);
+            if (*(int*)nextField != 0)
+            {
+                do
+                {
+                    last = (artikel*)*(int*)nextField;
+                    nextField = (artikel*)((nint)last + 112L);
+                }
+                while (*(int*)nextField != 0);
+            }
+            block = malloc(116u);
+            *(int*)((nint)last + 112L) = (int)block;
+            if (block == null)
+            {
+                global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz fuer das letzte Element vorhanden!");
+            }
+            else
+            {
+                last = (artikel*)block;
+                numberSource = nummer;
+                int descOffset;
+                int numberOffset = (int)((nint)last - (nint)nummer);
+                do
+                {
+                    numberChar = *numberSource;
+                    *(sbyte*)(numberOffset + (nint)numberSource) = numberChar;
+                    numberSource = (sbyte*)((nint)numberSource + 1);
+                }
+                while (numberChar != 0);
+                descSource = bezeichnung;
+                descOffset = (int)((nint)last + 50L - (nint)bezeichnung);
+                do
+                {
+                    descChar = *descSource;
+                    *(sbyte*)(descOffset + (nint)descSource) = descChar;
+                    descSource = (sbyte*)((nint)descSource + 1);
+                }
+                while (descChar != 0);
+                *(int*)((nint)last + 100L) = anzahl;
+                *(float*)((nint)last + 104L) = preis;
+                *(float*)((nint)last + 108L) = mwst;
+                *(int*)((nint)last + 112L) = 0;
+            }
+        }
+    }
+    internal unsafe static void r_anhaengen(sbyte* r_nummer, int r_anzahl)
+    {
+        rechnung* last;
+        sbyte* numberSource;
+        rechnung* nextField;
+        void* block;
+        rechnung* numberTarget;
+        sbyte* numberRead;
+        sbyte numberChar;
+        if (r_anfang == null)
+        {
+            void* memory;
+            r_anfang = (rechnung*)(memory = malloc(60u));
+            if (memory == null)
+            {
+                global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz vorhanden!");
+            }
+            else
+            {
+                numberRead = r_nummer;
+                numberTarget = r_anfang;
+                sbyte firstNumberChar;
+                do
+                {
+                    firstNumberChar = *numberRead;
+                    *(sbyte*)numberTarget = firstNumberChar;
+                    numberRead = (sbyte*)((nint)numberRead + 1);
+                    numberTarget = (rechnung*)((nint)numberTarget + 1);
+                }
+                while (firstNumberChar != 0);
+                *(int*)((nint)r_anfang + 52L) = r_anzahl;
+                *(int*)((nint)r_anfang + 56L) = 0;
+            }
+        }
+        else
+        {
+            last = r_anfang;
+            nextField = (rechnung*)((nint)last + 56L);
+            if (*(int*)nextField != 0)
+            {
+                do
+                {
+                    last = (rechnung*)*(int*)nextField;
+                    nextField = (rechnung*)((nint)last + 56L);
+                }
+                while (*(int*)nextField != 0);
+            }
+            block = malloc(60u);
+            *(int*)((nint)last + 56L) = (int)block;
+            if (block == null)
+            {
+                global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz fuer das letzte Element verhanden!");
+            }
+            else
+            {
+                last = (rechnung*)block;
+                numberSource = r_nummer;
+                int numberOffset = (int)((nint)last - (nint)r_nummer);
+                do
+                {
+                    numberChar = *numberSource;
+                    *(sbyte*)(numberOffset + (nint)numberSource) = numberChar;
+                    numberSource = (sbyte*)((nint)numberSource + 1);
+                }
+                while (numberChar != 0);
+                *(int*)((nint)last + 52L) = r_anzahl;
+                *(int*)((nint)last + 56L) = 0;
+            }
+        }
+    }
+    [global::System.STAThread]
+    internal static int main(string[] args)
+    {
+        global::System.Windows.Forms.Application.EnableVisualStyles();
+        global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+        global::System.Windows.Forms.Application.Run(new billy.Form1());
+        return 0;
+    }
+    internal unsafe static global::std.cu* StringConstruct(global::std.cu* self, sbyte* _Ptr, uint _Count)
+    {
+        *(int*)((nint)self + 20) = 15;
+        *(int*)((nint)self + 16) = 0;
+        *(sbyte*)self = 0;
+        dhk(self, _Ptr, _Count);
+        return self;
+    }
+    internal unsafe static void StringTidy(global::std.cu* self)
+    {
+        if (16u <= (uint)(*(int*)((nint)self + 20)))
+        {
+            delete((void*)*(int*)self);
+        }
+        *(int*)((nint)self + 20) = 15;
+        *(int*)((nint)self + 16) = 0;
+        *(sbyte*)self = 0;
+    }
+    internal unsafe static global::std.de* YarnConstruct(global::std.de* self, sbyte* _Right)
+    {
+        *(int*)self = 0;
+        *(sbyte*)((nint)self + 4L) = 0;
+        dem(self, _Right);
+        return self;
+    }
+    internal unsafe static void YarnTidy(global::std.de* self)
+    {
+        uint text = (uint)(*(int*)self);
+        if (text != 0)
+        {
+            free((void*)text);
+        }
+        *(int*)self = 0;
+    }
+    internal unsafe static sbyte* YarnCStr(global::std.de* self)
+    {
+        uint text = (uint)(*(int*)self);
+        nint result;
+        if (text != 0)
+        {
+            result = (int)text;
+        }
+        else
+        {
+            result = (nint)self + 4;
+        }
+        return (sbyte*)result;
+    }
+    internal unsafe static void StreambufCharLock(global::std.dh* self)
+    {
+        dwb((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static void StreambufCharUnlock(global::std.dh* self)
+    {
+        dwc((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static int StreambufCharOverflow(global::std.dh* self, int meta)
+    {
+        return -1;
+    }
+    internal unsafe static int StreambufCharPbackfail(global::std.dh* self, int meta)
+    {
+        return -1;
+    }
+    internal unsafe static long StreambufCharShowmanyc(global::std.dh* self)
+    {
+        return 0L;
+    }
+    internal unsafe static int StreambufCharUnderflow(global::std.dh* self)
+    {
+        return -1;
+    }
+    internal unsafe static global::std.dp* StreambufCharSeekoff(global::std.dh* self, global::std.dp* result, long offset, int way, int mode)
+    {
+        *(long*)result = bfi;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.dp* StreambufCharSeekpos(global::std.dh* self, global::std.dp* result, global::std.dp position, int mode)
+    {
+        *(long*)result = bfi;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.dh* StreambufCharSetbuf(global::std.dh* self, sbyte* buffer, long count)
+    {
+        return self;
+    }
+    internal unsafe static int StreambufCharSync(global::std.dh* self)
+    {
+        return 0;
+    }
+    internal unsafe static void StreambufCharImbue(global::std.dh* self, global::std.locale* loc)
+    {
+    }
+    internal unsafe static void StreambufWCharLock(global::std.dk* self)
+    {
+        dwb((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static void StreambufWCharUnlock(global::std.dk* self)
+    {
+        dwc((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static ushort StreambufWCharOverflow(global::std.dk* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static ushort StreambufWCharPbackfail(global::std.dk* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static long StreambufWCharShowmanyc(global::std.dk* self)
+    {
+        return 0L;
+    }
+    internal unsafe static ushort StreambufWCharUnderflow(global::std.dk* self)
+    {
+        return 65535;
+    }
+    internal unsafe static global::std.dp* StreambufWCharSeekoff(global::std.dk* self, global::std.dp* result, long offset, int way, int mode)
+    {
+        *(long*)result = bfi;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.dp* StreambufWCharSeekpos(global::std.dk* self, global::std.dp* result, global::std.dp position, int mode)
+    {
+        *(long*)result = bfi;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.dk* StreambufWCharSetbuf(global::std.dk* self, char* buffer, long count)
+    {
+        return self;
+    }
+    internal unsafe static int StreambufWCharSync(global::std.dk* self)
+    {
+        return 0;
+    }
+    internal unsafe static void StreambufWCharImbue(global::std.dk* self, global::std.locale* loc)
+    {
+    }
+    internal unsafe static void StreambufUShortLock(global::std.dn* self)
+    {
+        dwb((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static void StreambufUShortUnlock(global::std.dn* self)
+    {
+        dwc((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static ushort StreambufUShortOverflow(global::std.dn* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static ushort StreambufUShortPbackfail(global::std.dn* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static long StreambufUShortShowmanyc(global::std.dn* self)
+    {
+        return 0L;
+    }
+    internal unsafe static ushort StreambufUShortUnderflow(global::std.dn* self)
+    {
+        return 65535;
+    }
+    internal unsafe static global::std.dp* StreambufUShortSeekoff(global::std.dn* self, global::std.dp* result, long offset, int way, int mode)
+    {
+        *(long*)result = bfi;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.dp* StreambufUShortSeekpos(global::std.dn* self, global::std.dp* result, global::std.dp position, int mode)
+    {
+        *(long*)result = bfi;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.dn* StreambufUShortSetbuf(global::std.dn* self, ushort* buffer, long count)
+    {
+        return self;
+    }
+    internal unsafe static int StreambufUShortSync(global::std.dn* self)
+    {
+        return 0;
+    }
+    internal unsafe static void StreambufUShortImbue(global::std.dn* self, global::std.locale* loc)
+    {
+    }
+    internal unsafe static uint StringSize(global::std.cu* self)
+    {
+        return (uint)(*(int*)((nint)self + 16L));
+    }
+    internal unsafe static global::std.ds* StringValConstruct(global::std.ds* self, global::std.dq* _Al)
+    {
+        return self;
+    }
+    internal unsafe static void StringValDestroy(global::std.ds* self)
+    {
+    }
+    internal unsafe static global::std.dq* AllocatorConstruct(global::std.dq* self)
+    {
+        return self;
+    }
+    [global::System.Runtime.CompilerServices.SpecialName]
+    internal unsafe static global::std.dq* AllocatorConstruct(global::std.dq* self, global::std.dq* other)
+    {
+        return self;
+    }
+    internal unsafe static void YarnDestroy(global::std.de* self)
+    {
+        uint text = (uint)(*(int*)self);
+        if (text != 0)
+        {
+            free((void*)text);
+        }
+        *(int*)self = 0;
+    }
+    internal unsafe static global::std.dp* FposConstruct(global::std.dp* self, long _Off)
+    {
+        *(long*)self = _Off;
+        *(long*)((nint)self + 8L) = 0L;
+        *(int*)((nint)self + 16L) = 0;
+        return self;
+    }
+    [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal unsafe static bool StringInside(global::std.cu* self, sbyte* _Ptr)
+    {
+        if (_Ptr != null)
+        {
+            sbyte* start;
+            sbyte* first;
+            uint reserved = (uint)(*(int*)((nint)self + 20L));
+            if (16 <= reserved)
+            {
+                first = (sbyte*)*(int*)self;
+            }
+            else
+            {
+                first = (sbyte*)self;
+            }
+            if ((nuint)(nint)_Ptr >= (nuint)(nint)first)
+            {
+                if (16 <= reserved)
+                {
+                    start = (sbyte*)*(int*)self;
+                }
+                else
+                {
+                    start = (sbyte*)self;
+                }
+                return (nuint)(*(int*)((nint)self + 16L) + (nint)start) > (nuint)(nint)_Ptr;
+            }
+        }
+        return false;
+    }
+    internal unsafe static void AllocatorDeallocate(global::std.dq* self, sbyte* _Ptr, uint __unnamed001)
+    {
+        delete((void*)_Ptr);
+    }
+    internal unsafe static uint StringMaxSize(global::std.cu* self)
+    {
+        return 4294967294u;
+    }
+    internal unsafe static uint AllocatorMaxSize(global::std.dq* self)
+    {
+        return uint.MaxValue;
+    }
+    internal unsafe static int CopyText100(global::a.dt* _Dest, sbyte* _Source)
+    {
+        return strcpy_s((sbyte*)_Dest, 100u, _Source);
+    }
+    internal unsafe static int CopyText50(global::a.du* _Dest, sbyte* _Source)
+    {
+        return strcpy_s((sbyte*)_Dest, 50u, _Source);
+    }
+    internal unsafe static void InitGlobal1()
+    {
+        ajt = 0;
+    }
+    internal unsafe static void InitGlobal2()
+    {
+        ajr = 0;
+    }
+    internal unsafe static void InitGlobal3()
+    {
+        ajp = 0;
+    }
+    internal static void InitSalYes2()
+    {
+        atz = global::vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void InitSalNo2()
+    {
+        aug = global::vc_attributes.YesNoMaybe.No;
+    }
+    internal static void InitSalMaybe2()
+    {
+        aud = global::vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void InitSalNoAccess2()
+    {
+        att = global::vc_attributes.AccessType.NoAccess;
+    }
+    internal static void InitSalRead2()
+    {
+        auf = global::vc_attributes.AccessType.Read;
+    }
+    internal static void InitSalWrite2()
+    {
+        ato = global::vc_attributes.AccessType.Write;
+    }
+    internal static void InitSalReadWrite2()
+    {
+        atv = global::vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void InitInfinity2()
+    {
+        atn = double.PositiveInfinity;
+    }
+    internal static void InitHugeValue2()
+    {
+        ats = atn;
+    }
+    internal static void ThrowNestedModuleLoadException(global::System.Exception innerException, global::System.Exception nestedException)
+    {
+        throw new global::b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+    }
+    internal static void ThrowModuleLoadException(string errorMessage, global::System.Exception innerException)
+    {
+        throw new global::b.ModuleLoadException(errorMessage, innerException);
+    }
+    internal static void RegisterModuleUninitializer(global::System.EventHandler handler)
+    {
+        global::b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+    }
+    internal static void InitIsInitialized()
+    {
+        auj = 0;
+    }
+    internal static void InitExitHandled()
+    {
+        atk = 0;
+    }
+    internal static void InitIsDefaultDomain()
+    {
+        atx = false;
+    }
+    internal static void InitProgressState1()
+    {
+        aum = global::b.Progress.State.Uninitialized;
+    }
+    internal static void InitProgressState2()
+    {
+        auh = global::b.Progress.State.Uninitialized;
+    }
+    internal static void InitProgressState3()
+    {
+        auq = global::b.Progress.State.Uninitialized;
+    }
+    internal static void InitProgressState4()
+    {
+        atq = global::b.Progress.State.Uninitialized;
+    }
+    [global::System.Security.SecurityCritical]
+    [global::System.Diagnostics.DebuggerStepThrough]
+    internal unsafe static void RegisterUnloadEvents(global::b.LanguageSupport* self)
+    {
+        duv((global::fg*)self, "The C++ module failed to load during registration for the unload events.\n");
+        global::System.EventHandler handler = new global::System.EventHandler(DomainUnload);
+        global::b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+    }
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    [global::System.Diagnostics.DebuggerStepThrough]
+    [global::System.Security.SecurityCritical]
+    internal unsafe static void InitializeModule(global::b.LanguageSupport* self)
+    {
+        atx = global::System.AppDomain.CurrentDomain.IsDefaultAppDomain();
+        duj(self);
+        duk(self);
+        auj = 1;
+        RegisterUnloadEvents(self);
+    }
+    [global::System.Security.SecurityCritical]
+    internal static void CallAppExit()
+    {
+        _app_exit_callback();
+    }
+    [global::System.Runtime.ConstrainedExecution.PrePrepareMethod]
+    [global::System.Security.SecurityCritical]
+    [global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
+    internal static void DomainUnload(object source, global::System.EventArgs arguments)
+    {
+        if (auj != 0 && global::System.Threading.Interlocked.Exchange(ref atk, 1) == 0)
+        {
+            _app_exit_callback();
+        }
+    }
+}
