@@ -1,5 +1,23 @@
 internal partial class Module1
 {
+    // Listenanfaenge, Blaetterstand und gemerkte Datei
+    internal unsafe static artikel* anfang, next;
+    internal unsafe static rechnung* r_anfang, r_next;
+    internal static int scroll_anz, r_scroll_anz, pfad_isset;
+    internal static string pfad;
+    // Zahlen in Eingabefeldern und Datei: deutsches Format (Komma)
+    internal static readonly global::System.Globalization.CultureInfo kultur = global::System.Globalization.CultureInfo.GetCultureInfo("de-DE");
+
+    // Speicher und Zeichenketten aus der C-Bibliothek des Systems
+    [global::System.Runtime.InteropServices.DllImport("libc")]
+    internal unsafe static extern void* malloc(nuint size);
+    [global::System.Runtime.InteropServices.DllImport("libc")]
+    internal unsafe static extern void free(void* block);
+    [global::System.Runtime.InteropServices.DllImport("libc")]
+    internal unsafe static extern void* memmove(void* dest, void* src, nuint count);
+    [global::System.Runtime.InteropServices.DllImport("libc")]
+    internal unsafe static extern int strcmp(sbyte* left, sbyte* right);
+
     internal static void InitSalYes()
     {
         ath = global::vc_attributes.YesNoMaybe.Yes;
@@ -550,7 +568,7 @@ internal partial class Module1
         if (anfang == null)
         {
             void* memory;
-            anfang = (artikel*)(memory = malloc(116u));
+            anfang = (artikel*)(memory = malloc((nuint)sizeof(artikel)));
             if (memory == null)
             {
                 global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz vorhanden!");
@@ -582,24 +600,24 @@ internal partial class Module1
                 *(int*)((nint)anfang + 100L) = anzahl;
                 *(float*)((nint)anfang + 104L) = preis;
                 *(float*)((nint)anfang + 108L) = mwst;
-                *(int*)((nint)anfang + 112L) = 0;
+                *(nint*)((nint)anfang + 112L) = 0;
             }
         }
         else
         {
             last = anfang;
             nextField = (artikel*)((nint)last + 112L);
-            if (*(int*)nextField != 0)
+            if (*(nint*)nextField != 0)
             {
                 do
                 {
-                    last = (artikel*)*(int*)nextField;
+                    last = (artikel*)*(nint*)nextField;
                     nextField = (artikel*)((nint)last + 112L);
                 }
-                while (*(int*)nextField != 0);
+                while (*(nint*)nextField != 0);
             }
-            block = malloc(116u);
-            *(int*)((nint)last + 112L) = (int)block;
+            block = malloc((nuint)sizeof(artikel));
+            *(nint*)((nint)last + 112L) = (nint)block;
             if (block == null)
             {
                 global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz fuer das letzte Element vorhanden!");
@@ -608,8 +626,8 @@ internal partial class Module1
             {
                 last = (artikel*)block;
                 numberSource = nummer;
-                int descOffset;
-                int numberOffset = (int)((nint)last - (nint)nummer);
+                nint descOffset;
+                nint numberOffset = (nint)((nint)last - (nint)nummer);
                 do
                 {
                     numberChar = *numberSource;
@@ -618,7 +636,7 @@ internal partial class Module1
                 }
                 while (numberChar != 0);
                 descSource = bezeichnung;
-                descOffset = (int)((nint)last + 50L - (nint)bezeichnung);
+                descOffset = (nint)((nint)last + 50L - (nint)bezeichnung);
                 do
                 {
                     descChar = *descSource;
@@ -629,7 +647,7 @@ internal partial class Module1
                 *(int*)((nint)last + 100L) = anzahl;
                 *(float*)((nint)last + 104L) = preis;
                 *(float*)((nint)last + 108L) = mwst;
-                *(int*)((nint)last + 112L) = 0;
+                *(nint*)((nint)last + 112L) = 0;
             }
         }
     }
@@ -645,7 +663,7 @@ internal partial class Module1
         if (r_anfang == null)
         {
             void* memory;
-            r_anfang = (rechnung*)(memory = malloc(60u));
+            r_anfang = (rechnung*)(memory = malloc((nuint)sizeof(rechnung)));
             if (memory == null)
             {
                 global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz vorhanden!");
@@ -664,24 +682,24 @@ internal partial class Module1
                 }
                 while (firstNumberChar != 0);
                 *(int*)((nint)r_anfang + 52L) = r_anzahl;
-                *(int*)((nint)r_anfang + 56L) = 0;
+                *(nint*)((nint)r_anfang + 56L) = 0;
             }
         }
         else
         {
             last = r_anfang;
             nextField = (rechnung*)((nint)last + 56L);
-            if (*(int*)nextField != 0)
+            if (*(nint*)nextField != 0)
             {
                 do
                 {
-                    last = (rechnung*)*(int*)nextField;
+                    last = (rechnung*)*(nint*)nextField;
                     nextField = (rechnung*)((nint)last + 56L);
                 }
-                while (*(int*)nextField != 0);
+                while (*(nint*)nextField != 0);
             }
-            block = malloc(60u);
-            *(int*)((nint)last + 56L) = (int)block;
+            block = malloc((nuint)sizeof(rechnung));
+            *(nint*)((nint)last + 56L) = (nint)block;
             if (block == null)
             {
                 global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz fuer das letzte Element verhanden!");
@@ -690,7 +708,7 @@ internal partial class Module1
             {
                 last = (rechnung*)block;
                 numberSource = r_nummer;
-                int numberOffset = (int)((nint)last - (nint)r_nummer);
+                nint numberOffset = (nint)((nint)last - (nint)r_nummer);
                 do
                 {
                     numberChar = *numberSource;
@@ -699,12 +717,146 @@ internal partial class Module1
                 }
                 while (numberChar != 0);
                 *(int*)((nint)last + 52L) = r_anzahl;
-                *(int*)((nint)last + 56L) = 0;
+                *(nint*)((nint)last + 56L) = 0;
             }
         }
     }
+    // Text nullterminiert in ein Feld eines Knotens schreiben (Kodierung wie new string(sbyte*))
+    internal unsafe static void text_kopieren(string text, sbyte* ziel)
+    {
+        byte[] bytes = global::System.Text.Encoding.Default.GetBytes(text);
+        global::System.Runtime.InteropServices.Marshal.Copy(bytes, 0, (nint)ziel, bytes.Length);
+        ziel[bytes.Length] = 0;
+    }
+    // Ersten Artikel mit der Nummer aushaengen und freigeben; 0, wenn es keinen gibt
+    internal unsafe static int loeschen(sbyte* nummer)
+    {
+        artikel* temp = anfang;
+        artikel* vorher = null;
+        int laenge = 0;
+        while (temp != null && strcmp(temp->num, nummer) != 0)
+        {
+            vorher = temp;
+            temp = temp->next;
+        }
+        if (temp == null) return 0;
+        if (vorher == null) anfang = temp->next;
+        else vorher->next = temp->next;
+        free(temp);
+        for (temp = anfang; temp != null; temp = temp->next) ++laenge;
+        if (scroll_anz > laenge) scroll_anz = laenge;
+        return 1;
+    }
+    // Erste Rechnungsposition mit der Nummer aushaengen und freigeben; 0, wenn es keine gibt
+    internal unsafe static int r_loeschen(sbyte* r_nummer)
+    {
+        rechnung* temp = r_anfang;
+        rechnung* vorher = null;
+        int laenge = 0;
+        while (temp != null && strcmp(temp->num, r_nummer) != 0)
+        {
+            vorher = temp;
+            temp = temp->next;
+        }
+        if (temp == null) return 0;
+        if (vorher == null) r_anfang = temp->next;
+        else vorher->next = temp->next;
+        free(temp);
+        for (temp = r_anfang; temp != null; temp = temp->next) ++laenge;
+        if (r_scroll_anz > laenge) r_scroll_anz = laenge;
+        return 1;
+    }
+    // Erste Rechnungsposition mit der Nummer suchen
+    internal unsafe static rechnung* r_suchen(sbyte* r_nummer)
+    {
+        rechnung* temp = r_anfang;
+        while (temp != null && strcmp(temp->num, r_nummer) != 0)
+            temp = temp->next;
+        return temp;
+    }
+    // Ganzes Sortiment freigeben
+    internal unsafe static void leeren()
+    {
+        while (anfang != null)
+        {
+            artikel* temp = anfang;
+            anfang = anfang->next;
+            free(temp);
+        }
+        scroll_anz = 0;
+    }
+    // Ganze Rechnung freigeben
+    internal unsafe static void r_leeren()
+    {
+        while (r_anfang != null)
+        {
+            rechnung* temp = r_anfang;
+            r_anfang = r_anfang->next;
+            free(temp);
+        }
+        r_scroll_anz = 0;
+    }
+    // Sortiment als Textdatei schreiben: je Artikel eine Zeile Nummer;Bezeichnung;Anzahl;Preis;MwSt
+    internal unsafe static int speichern(string datei)
+    {
+        global::System.Text.StringBuilder text = new global::System.Text.StringBuilder();
+        for (artikel* temp = anfang; temp != null; temp = temp->next)
+        {
+            text.Append(new string(temp->num)).Append(';').Append(new string(temp->bez)).Append(';');
+            text.Append(temp->anz.ToString(kultur)).Append(';').Append(temp->preis.ToString("R", kultur)).Append(';');
+            text.Append(temp->mwst.ToString("R", kultur)).Append("\r\n");
+        }
+        try
+        {
+            global::System.IO.File.WriteAllText(datei, text.ToString());
+        }
+        catch (global::System.Exception fehler) when (fehler is global::System.IO.IOException || fehler is global::System.UnauthorizedAccessException)
+        {
+            return 0;
+        }
+        return 1;
+    }
+    // Sortiment aus einer Textdatei lesen und das bisherige ersetzen; 0, wenn die Datei kein Sortiment ist
+    internal unsafe static int laden(string datei)
+    {
+        string[] zeilen;
+        try
+        {
+            zeilen = global::System.IO.File.ReadAllLines(datei);
+        }
+        catch (global::System.Exception fehler) when (fehler is global::System.IO.IOException || fehler is global::System.UnauthorizedAccessException)
+        {
+            return 0;
+        }
+        string[][] felder = new string[zeilen.Length][];
+        int[] anzahl = new int[zeilen.Length];
+        float[] preis = new float[zeilen.Length];
+        float[] mwst = new float[zeilen.Length];
+        global::System.Globalization.NumberStyles zahl = global::System.Globalization.NumberStyles.Float;
+        for (int i = 0; i < zeilen.Length; i++)
+        {
+            felder[i] = zeilen[i].Split(';');
+            // Nummer und Bezeichnung muessen mit der Null in ihre 50 Bytes passen
+            if (felder[i].Length != 5
+                || global::System.Text.Encoding.Default.GetByteCount(felder[i][0]) > 49
+                || global::System.Text.Encoding.Default.GetByteCount(felder[i][1]) > 49
+                || !int.TryParse(felder[i][2], global::System.Globalization.NumberStyles.Integer, kultur, out anzahl[i])
+                || !float.TryParse(felder[i][3], zahl, kultur, out preis[i])
+                || !float.TryParse(felder[i][4], zahl, kultur, out mwst[i]))
+                return 0;
+        }
+        leeren();
+        artikel eintrag;
+        for (int i = 0; i < zeilen.Length; i++)
+        {
+            text_kopieren(felder[i][0], eintrag.num);
+            text_kopieren(felder[i][1], eintrag.bez);
+            anhaengen(eintrag.num, eintrag.bez, anzahl[i], preis[i], mwst[i]);
+        }
+        return 1;
+    }
     [global::System.STAThread]
-    internal static int main(string[] args)
+    internal static int Main(string[] args)
     {
         global::System.Windows.Forms.Application.EnableVisualStyles();
         global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
@@ -1115,4 +1267,25 @@ internal partial class Module1
             _app_exit_callback();
         }
     }
+}
+
+// Knoten der Sortimentsliste (anhaengen schreibt die Felder an diesen Stellen)
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+internal unsafe struct artikel
+{
+    [global::System.Runtime.InteropServices.FieldOffset(0)] public fixed sbyte num[50];
+    [global::System.Runtime.InteropServices.FieldOffset(50)] public fixed sbyte bez[50];
+    [global::System.Runtime.InteropServices.FieldOffset(100)] public int anz;
+    [global::System.Runtime.InteropServices.FieldOffset(104)] public float preis;
+    [global::System.Runtime.InteropServices.FieldOffset(108)] public float mwst;
+    [global::System.Runtime.InteropServices.FieldOffset(112)] public artikel* next;
+}
+
+// Knoten der Rechnungsliste (r_anhaengen schreibt die Felder an diesen Stellen)
+[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+internal unsafe struct rechnung
+{
+    [global::System.Runtime.InteropServices.FieldOffset(0)] public fixed sbyte num[50];
+    [global::System.Runtime.InteropServices.FieldOffset(52)] public int anz;
+    [global::System.Runtime.InteropServices.FieldOffset(56)] public rechnung* next;
 }

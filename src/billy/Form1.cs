@@ -746,6 +746,158 @@ namespace billy
         }
 
 
+        // Artikel ins Sortiment aufnehmen
+        unsafe private void button1_Click(object sender, EventArgs e)
+        {
+            artikel eintrag;
+            int anzahl;
+            float preis, mwst;
+            if (eing_num.TextLength == 0 || eing_bez.TextLength == 0 || !int.TryParse(eing_anz.Text, out anzahl)
+                || !float.TryParse(eing_preis.Text, System.Globalization.NumberStyles.Float, Module1.kultur, out preis)
+                || !float.TryParse(eing_mwst.Text, System.Globalization.NumberStyles.Float, Module1.kultur, out mwst))
+            {
+                MessageBox.Show("Bitte alle Felder ausfüllen!");
+                return;
+            }
+            Module1.text_kopieren(eing_num.Text, eintrag.num);
+            Module1.text_kopieren(eing_bez.Text, eintrag.bez);
+            Module1.anhaengen(eintrag.num, eintrag.bez, anzahl, preis, mwst);
+            sortiment_anzeigen();
+        }
+
+        // Artikel aus dem Sortiment löschen
+        unsafe private void button3_Click(object sender, EventArgs e)
+        {
+            rechnung posten;
+            if (eing_num.TextLength == 0)
+            {
+                MessageBox.Show("Bitte die Artikelnummer eingeben!");
+                return;
+            }
+            Module1.text_kopieren(eing_num.Text, posten.num);
+            // rechnung_anzeigen liest jede Position über ihren Artikel
+            if (Module1.r_suchen(posten.num) != null)
+            {
+                MessageBox.Show("Der Artikel steht noch auf der Rechnung!");
+                return;
+            }
+            if (Module1.loeschen(posten.num) == 0)
+            {
+                MessageBox.Show("Artikel nicht gefunden!");
+                return;
+            }
+            sortiment_anzeigen();
+        }
+
+        // Position auf die Rechnung setzen
+        unsafe private void r_art_add_Click(object sender, EventArgs e)
+        {
+            rechnung posten;
+            int anzahl;
+            if (r_eing_num.TextLength == 0 || !int.TryParse(r_eing_anz.Text, out anzahl))
+            {
+                MessageBox.Show("Bitte Artikelnummer und Anzahl eingeben!");
+                return;
+            }
+            Module1.text_kopieren(r_eing_num.Text, posten.num);
+            if (artikel_suchen(&posten) == null)
+            {
+                MessageBox.Show("Artikel nicht im Sortiment!");
+                return;
+            }
+            Module1.r_anhaengen(posten.num, anzahl);
+            rechnung_anzeigen();
+        }
+
+        // Position von der Rechnung löschen
+        unsafe private void r_art_del_Click(object sender, EventArgs e)
+        {
+            rechnung posten;
+            if (r_eing_num.TextLength == 0)
+            {
+                MessageBox.Show("Bitte die Artikelnummer eingeben!");
+                return;
+            }
+            Module1.text_kopieren(r_eing_num.Text, posten.num);
+            if (Module1.r_loeschen(posten.num) == 0)
+            {
+                MessageBox.Show("Artikel nicht auf der Rechnung!");
+                return;
+            }
+            rechnung_anzeigen();
+        }
+
+        // Rechnung leeren
+        private void rechnung_leeren()
+        {
+            Module1.r_leeren();
+            rechnung_anzeigen();
+        }
+
+        private void neuToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Module1.leeren();
+            rechnung_leeren();
+            Module1.pfad_isset = 0;
+            sortiment_anzeigen();
+        }
+
+        private void öffnenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Sortiment (*.txt)|*.txt";
+            if (dialog.ShowDialog() != DialogResult.OK) return;
+            if (Module1.laden(dialog.FileName) == 0)
+            {
+                MessageBox.Show("Die Datei enthält kein lesbares Sortiment!");
+                return;
+            }
+            // Die Rechnung nennt Artikel des alten Sortiments
+            rechnung_leeren();
+            Module1.pfad = dialog.FileName;
+            Module1.pfad_isset = 1;
+            sortiment_anzeigen();
+        }
+
+        // Speichern: in die gemerkte Datei, sonst wie "Speichern unter"; true, wenn gespeichert
+        private bool sortiment_speichern()
+        {
+            if (Module1.pfad_isset == 0) return sortiment_speichern_unter();
+            if (Module1.speichern(Module1.pfad) == 0)
+            {
+                MessageBox.Show("Das Sortiment konnte nicht gespeichert werden!");
+                return false;
+            }
+            return true;
+        }
+
+        private bool sortiment_speichern_unter()
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "Sortiment (*.txt)|*.txt";
+            if (dialog.ShowDialog() != DialogResult.OK) return false;
+            Module1.pfad = dialog.FileName;
+            Module1.pfad_isset = 1;
+            return sortiment_speichern();
+        }
+
+        private void speichernToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            sortiment_speichern();
+        }
+
+        private void speichernunterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            sortiment_speichern_unter();
+        }
+
+        private void label1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            DialogResult antwort = MessageBox.Show("Soll das Sortiment gespeichert werden?", "Beenden", MessageBoxButtons.YesNoCancel);
+            if (antwort == DialogResult.Cancel || (antwort == DialogResult.Yes && !sortiment_speichern()))
+                e.Cancel = true;
+        }
+
         private void infoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Billy - Super Market Billing " + "\n\n" + "Version 1.0 " + "\n" + "Sample Dev Team " + "\n\n" + "Ein Softwaretechnik-Projekt 2011/2012 von: " + "\n" + "Max Muster " + "\n" + "Erika Beispiel " + "\n" + "Lena Probe " + "\n" + "Tom Platzhalter " + "\n" + "Nina Vorlage " + "\n" + "Paul Entwurf " + "\n" + "Uwe Testmann");
