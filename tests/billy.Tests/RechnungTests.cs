@@ -1,0 +1,86 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace billy.Tests
+{
+    public class RechnungTests
+    {
+        static Fenster MitSortiment()
+        {
+            Fenster f = new Fenster();
+            f.Artikel("1", "Kaffee", "10", "1,99", "19,0");
+            f.Artikel("2", "Brötchen", "50", "0,5", "7,0");
+            f.Menue("optionenToolStripMenuItem");
+            return f;
+        }
+
+        [Fact]
+        public void Posten_mit_Zeilensumme_Summe_und_MwSt()
+        {
+            using (Fenster f = MitSortiment())
+            {
+                Assert.True(f.Feld<GroupBox>("groupBox_rechnung").Visible);
+                f.Posten("1", "3");
+                Assert.Equal(new[] { " 1", " Kaffee", " 3", " € 1,99", " € 5,97" },
+                    new[] { f.Text("r_art1"), f.Text("r_bez1"), f.Text("r_anz1"), f.Text("r_preis1"), f.Text("r_zwsu1") });
+                Assert.Equal(" € 5,97", f.Text("r_sum"));
+                Assert.Equal(" € 1,13", f.Text("r_su_mwst"));
+                f.Posten("2", "2");
+                Assert.Equal(" € 1,00", f.Text("r_zwsu2"));
+                Assert.Equal(" € 6,97", f.Text("r_sum"));
+                Assert.Equal(" € 1,20", f.Text("r_su_mwst"));
+                f.Klick("button4");
+                Assert.Equal(new[] { "", "", " € 0,00", " € 0,00" },
+                    new[] { f.Text("r_art1"), f.Text("r_art2"), f.Text("r_sum"), f.Text("r_su_mwst") });
+            }
+        }
+
+        [Fact]
+        public void Unbekannte_Nummer_oder_leere_Anzahl_fuegt_nichts_hinzu()
+        {
+            using (Fenster f = MitSortiment())
+            {
+                Assert.NotEqual("", f.Dialoge(() => f.Posten("3", "1")));
+                Assert.NotEqual("", f.Dialoge(() => f.Posten("1", "")));
+                Assert.Equal("", f.Text("r_art1"));
+            }
+        }
+
+        [Fact]
+        public void Loeschen_entfernt_die_richtige_Position()
+        {
+            using (Fenster f = MitSortiment())
+            {
+                f.Posten("1", "3");
+                f.Posten("2", "2");
+                f.Eingeben("r_eing_num", "1");
+                f.Klick("r_art_del");
+                Assert.Equal(" Brötchen", f.Text("r_bez1"));
+                Assert.Equal("", f.Text("r_bez2"));
+                Assert.Equal(" € 1,00", f.Text("r_sum"));
+                Assert.Equal(" € 0,07", f.Text("r_su_mwst"));
+                Assert.NotEqual("", f.Dialoge(() => f.Klick("r_art_del")));
+            }
+        }
+
+        [Fact]
+        public void Blaettern_und_Loeschen_bis_zum_Ende()
+        {
+            using (Fenster f = MitSortiment())
+            {
+                for (int i = 1; i <= 10; i++) f.Posten("1", i.ToString());
+                Assert.True(f.Feld<Button>("r_more").Enabled);
+                f.Klick("r_more");
+                Assert.Equal(" 2", f.Text("r_anz1"));
+                Assert.Equal(" 10", f.Text("r_anz9"));
+                Assert.False(f.Feld<Button>("r_more").Enabled);
+                Assert.True(f.Feld<Button>("r_back").Enabled);
+                // Deleting every line keeps the scroll position inside the bill.
+                f.Eingeben("r_eing_num", "1");
+                for (int i = 1; i <= 10; i++) f.Klick("r_art_del");
+                Assert.False(f.Feld<Button>("r_back").Enabled);
+                Assert.Equal("", f.Text("r_art1"));
+            }
+        }
+    }
+}
