@@ -20,5 +20,14 @@ namespace billy.Tests
                 Assert.True(File.Exists(Path.Combine(Path.GetDirectoryName(new System.Uri(typeof(Form1).Assembly.CodeBase).LocalPath), "handbuch.pdf")));
             }
         }
+
+        [Fact]
+        public void Info_nennt_das_Programm()
+        {
+            using (Fenster f = new Fenster())
+            {
+                Assert.StartsWith(f.Form.Text, f.Dialoge(() => f.Menue("infoToolStripMenuItem")));
+            }
+        }
     }
 }

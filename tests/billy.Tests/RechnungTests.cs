@@ -82,5 +82,19 @@ namespace billy.Tests
                 Assert.Equal("", f.Text("r_art1"));
             }
         }
+
+        [Fact]
+        public void Eingabefilter_fuer_Nummer_und_Anzahl_und_Felder_leeren()
+        {
+            using (Fenster f = MitSortiment())
+            {
+                f.Tippen("r_eing_num", "4a7,1");
+                Assert.Equal("471", f.Text("r_eing_num"));
+                f.Tippen("r_eing_anz", "2,b5\b3");
+                Assert.Equal("23", f.Text("r_eing_anz"));
+                f.Klick("r_verw");
+                Assert.Equal(new[] { "", "" }, new[] { f.Text("r_eing_num"), f.Text("r_eing_anz") });
+            }
+        }
     }
 }
