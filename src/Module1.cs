@@ -586,7 +586,8 @@ internal partial class Module1
                     numberRead = (sbyte*)((nint)numberRead + 1);
                     numberTarget = (artikel*)((nint)numberTarget + 1);
                 }
-                while (firstNumberChar != 0);
+                while (firstNumberChar != 0 && (nint)numberTarget < (nint)anfang + 49L);
+                *(sbyte*)((nint)anfang + 49L) = 0;
                 descRead = bezeichnung;
                 descTarget = (artikel*)((nint)anfang + 50L);
                 do
@@ -596,7 +597,8 @@ internal partial class Module1
                     descRead = (sbyte*)((nint)descRead + 1);
                     descTarget = (artikel*)((nint)descTarget + 1);
                 }
-                while (firstDescChar != 0);
+                while (firstDescChar != 0 && (nint)descTarget < (nint)anfang + 99L);
+                *(sbyte*)((nint)anfang + 99L) = 0;
                 *(int*)((nint)anfang + 100L) = anzahl;
                 *(float*)((nint)anfang + 104L) = preis;
                 *(float*)((nint)anfang + 108L) = mwst;
@@ -634,7 +636,8 @@ internal partial class Module1
                     *(sbyte*)(numberOffset + (nint)numberSource) = numberChar;
                     numberSource = (sbyte*)((nint)numberSource + 1);
                 }
-                while (numberChar != 0);
+                while (numberChar != 0 && (nint)numberSource - (nint)nummer < 49);
+                *(sbyte*)((nint)last + 49L) = 0;
                 descSource = bezeichnung;
                 descOffset = (nint)((nint)last + 50L - (nint)bezeichnung);
                 do
@@ -643,7 +646,8 @@ internal partial class Module1
                     *(sbyte*)(descOffset + (nint)descSource) = descChar;
                     descSource = (sbyte*)((nint)descSource + 1);
                 }
-                while (descChar != 0);
+                while (descChar != 0 && (nint)descSource - (nint)bezeichnung < 49);
+                *(sbyte*)((nint)last + 99L) = 0;
                 *(int*)((nint)last + 100L) = anzahl;
                 *(float*)((nint)last + 104L) = preis;
                 *(float*)((nint)last + 108L) = mwst;
@@ -680,7 +684,8 @@ internal partial class Module1
                     numberRead = (sbyte*)((nint)numberRead + 1);
                     numberTarget = (rechnung*)((nint)numberTarget + 1);
                 }
-                while (firstNumberChar != 0);
+                while (firstNumberChar != 0 && (nint)numberTarget < (nint)r_anfang + 49L);
+                *(sbyte*)((nint)r_anfang + 49L) = 0;
                 *(int*)((nint)r_anfang + 52L) = r_anzahl;
                 *(nint*)((nint)r_anfang + 56L) = 0;
             }
@@ -715,18 +720,20 @@ internal partial class Module1
                     *(sbyte*)(numberOffset + (nint)numberSource) = numberChar;
                     numberSource = (sbyte*)((nint)numberSource + 1);
                 }
-                while (numberChar != 0);
+                while (numberChar != 0 && (nint)numberSource - (nint)r_nummer < 49);
+                *(sbyte*)((nint)last + 49L) = 0;
                 *(int*)((nint)last + 52L) = r_anzahl;
                 *(nint*)((nint)last + 56L) = 0;
             }
         }
     }
-    // Text nullterminiert in ein Feld eines Knotens schreiben (Kodierung wie new string(sbyte*))
+    // Text nullterminiert in ein 50-Byte-Feld eines Knotens schreiben, hoechstens 49 Bytes (Kodierung wie new string(sbyte*))
     internal unsafe static void text_kopieren(string text, sbyte* ziel)
     {
         byte[] bytes = global::System.Text.Encoding.Default.GetBytes(text);
-        global::System.Runtime.InteropServices.Marshal.Copy(bytes, 0, (nint)ziel, bytes.Length);
-        ziel[bytes.Length] = 0;
+        int laenge = global::System.Math.Min(bytes.Length, 49);
+        global::System.Runtime.InteropServices.Marshal.Copy(bytes, 0, (nint)ziel, laenge);
+        ziel[laenge] = 0;
     }
     // Ersten Artikel mit der Nummer aushaengen und freigeben; 0, wenn es keinen gibt
     internal unsafe static int loeschen(sbyte* nummer)
@@ -836,6 +843,9 @@ internal partial class Module1
         for (int i = 0; i < zeilen.Length; i++)
         {
             felder[i] = zeilen[i].Split(';');
+            // Ein Semikolon in der Bezeichnung: alles zwischen Nummer und den letzten drei Feldern ist die Bezeichnung
+            if (felder[i].Length > 5)
+                felder[i] = new string[] { felder[i][0], string.Join(";", felder[i], 1, felder[i].Length - 4), felder[i][felder[i].Length - 3], felder[i][felder[i].Length - 2], felder[i][felder[i].Length - 1] };
             // Nummer und Bezeichnung muessen mit der Null in ihre 50 Bytes passen
             if (felder[i].Length != 5
                 || global::System.Text.Encoding.Default.GetByteCount(felder[i][0]) > 49

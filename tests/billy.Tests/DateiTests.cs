@@ -22,8 +22,9 @@ namespace billy.Tests
                 f.Artikel("10", "Müsli", "4", "3,49", "7");
                 f.Artikel("11", "Öl", "2", "5", "19");
                 f.Artikel("12", "Saft", "6", "1,2", "19,5");
+                f.Artikel("13", "Milch; 1 l", "1", "0,99", "7");
                 Assert.Equal("", f.Dialoge(() => f.Menue("speichernunterToolStripMenuItem"), datei: datei));
-                Assert.Equal(new[] { "10;Müsli;4;3,49;7", "11;Öl;2;5;19", "12;Saft;6;1,2;19,5" }, File.ReadAllLines(datei));
+                Assert.Equal(new[] { "10;Müsli;4;3,49;7", "11;Öl;2;5;19", "12;Saft;6;1,2;19,5", "13;Milch; 1 l;1;0,99;7" }, File.ReadAllLines(datei));
 
                 f.Menue("optionenToolStripMenuItem");
                 f.Posten("10", "1");
@@ -35,6 +36,7 @@ namespace billy.Tests
                     new[] { f.Text("num1"), f.Text("bez1"), f.Text("anz1"), f.Text("preis1"), f.Text("mwst1") });
                 Assert.Equal(" Öl", f.Text("bez2"));
                 Assert.Equal(" % 19,5", f.Text("mwst3"));
+                Assert.Equal(new[] { " Milch; 1 l", " € 0,99" }, new[] { f.Text("bez4"), f.Text("preis4") });
             }
         }
 

@@ -32,6 +32,12 @@ namespace billy.Tests
                 f.Klick("button4");
                 Assert.Equal(new[] { "", "", " € 0,00", " € 0,00" },
                     new[] { f.Text("r_art1"), f.Text("r_art2"), f.Text("r_sum"), f.Text("r_su_mwst") });
+                // A number past 49 bytes is cut alike in the catalogue and on the bill, so it is found.
+                f.Menue("anpassenToolStripMenuItem");
+                f.Artikel(new string('8', 60), "Salz", "1", "1", "7");
+                f.Menue("optionenToolStripMenuItem");
+                Assert.Equal("", f.Dialoge(() => f.Posten(new string('8', 60), "1")));
+                Assert.Equal(" " + new string('8', 49), f.Text("r_art1"));
             }
         }
 

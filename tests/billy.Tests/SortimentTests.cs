@@ -17,6 +17,9 @@ namespace billy.Tests
                 Assert.Equal(new[] { " 4712", " Brot", " 3", " € 2,25", " % 19,5" },
                     new[] { f.Text("num2"), f.Text("bez2"), f.Text("anz2"), f.Text("preis2"), f.Text("mwst2") });
                 Assert.Equal("", f.Text("eing_num"));
+                // A number past the node's 49 bytes is cut there; the name stays its own.
+                f.Artikel(new string('8', 60), "Salz", "1", "1", "7");
+                Assert.Equal(new[] { " " + new string('8', 49), " Salz" }, new[] { f.Text("num3"), f.Text("bez3") });
             }
         }
 
