@@ -26,8 +26,8 @@ namespace billy
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.beendenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.extrasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.anpassenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.optionenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sortimentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rechnungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hilfeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.inhaltToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
@@ -243,22 +243,22 @@ namespace billy
             // extrasToolStripMenuItem
             // 
             this.extrasToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.anpassenToolStripMenuItem,
-            this.optionenToolStripMenuItem});
+            this.sortimentToolStripMenuItem,
+            this.rechnungToolStripMenuItem});
             this.extrasToolStripMenuItem.Name = "extrasToolStripMenuItem";
             resources.ApplyResources(this.extrasToolStripMenuItem, "extrasToolStripMenuItem");
             // 
-            // anpassenToolStripMenuItem
+            // sortimentToolStripMenuItem
             // 
-            this.anpassenToolStripMenuItem.Name = "anpassenToolStripMenuItem";
-            resources.ApplyResources(this.anpassenToolStripMenuItem, "anpassenToolStripMenuItem");
-            this.anpassenToolStripMenuItem.Click += new System.EventHandler(this.anpassenToolStripMenuItem_Click);
+            this.sortimentToolStripMenuItem.Name = "sortimentToolStripMenuItem";
+            resources.ApplyResources(this.sortimentToolStripMenuItem, "sortimentToolStripMenuItem");
+            this.sortimentToolStripMenuItem.Click += new System.EventHandler(this.sortimentToolStripMenuItem_Click);
             // 
-            // optionenToolStripMenuItem
+            // rechnungToolStripMenuItem
             // 
-            this.optionenToolStripMenuItem.Name = "optionenToolStripMenuItem";
-            resources.ApplyResources(this.optionenToolStripMenuItem, "optionenToolStripMenuItem");
-            this.optionenToolStripMenuItem.Click += new System.EventHandler(this.optionenToolStripMenuItem_Click);
+            this.rechnungToolStripMenuItem.Name = "rechnungToolStripMenuItem";
+            resources.ApplyResources(this.rechnungToolStripMenuItem, "rechnungToolStripMenuItem");
+            this.rechnungToolStripMenuItem.Click += new System.EventHandler(this.rechnungToolStripMenuItem_Click);
             // 
             // hilfeToolStripMenuItem
             // 
@@ -1545,7 +1545,7 @@ namespace billy
             this.MainMenuStrip = this.menuStrip1;
             this.MaximizeBox = false;
             this.Name = "Form1";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.label1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.Load += new System.EventHandler(this.Form1_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
@@ -1572,8 +1572,8 @@ namespace billy
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem beendenToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem extrasToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem anpassenToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem optionenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sortimentToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rechnungToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem hilfeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem inhaltToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;

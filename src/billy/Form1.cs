@@ -46,7 +46,7 @@ namespace billy
             {
                 // Counts the nodes from the current scroll position to the end, not the whole
                 // catalogue.
-                ++belegt_anz; // Arzahl ermitteln
+                ++belegt_anz; // Anzahl ermitteln
                 temp2 = temp2->next;
             }
 
@@ -302,11 +302,11 @@ namespace billy
         {
             artikel* temp;
             rechnung* temp2, temp3;
-            int iniz, i;
+            int belegt_anz, i;
             double sum, sum_mwst;
 
             i = 0;
-            iniz = 0;
+            belegt_anz = 0;
             temp2 = Module1.r_anfang;
 
             // Same rule as in the catalogue: r_scroll_anz must lie between 0 and the number of
@@ -318,7 +318,7 @@ namespace billy
 
             while (temp2 != null)
             {
-                ++iniz; // Arzahl ermitteln
+                ++belegt_anz; // Anzahl ermitteln
                 temp2 = temp2->next;
             }
             // The counting loop ran temp2 to null. It is reset to the first visible line before
@@ -327,7 +327,7 @@ namespace billy
 
             // The bill page has only nine rows, so "more" is enabled when more than nine lines
             // remain from the scroll position.
-            if (iniz > 9) r_more.Enabled = true;
+            if (belegt_anz > 9) r_more.Enabled = true;
             else r_more.Enabled = false;
 
             if (Module1.r_scroll_anz > 0) r_back.Enabled = true;
@@ -656,7 +656,7 @@ namespace billy
 
         private void beendenToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Close raises FormClosing, which the designer wires to label1_FormClosing.
+            // Close raises FormClosing, which the designer wires to Form1_FormClosing.
             this.Close();
         }
 
@@ -675,7 +675,7 @@ namespace billy
             sortiment_anzeigen();
         }
 
-        private void anpassenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void sortimentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Returns to catalogue mode by hiding both bill panels.
             groupBox_rechnung.Visible = false;
@@ -709,7 +709,7 @@ namespace billy
             }
         }
 
-        private void optionenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void rechnungToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // sortiment_bearb is left visible because the bill entry panel lives inside it. Hiding
             // it would hide the bill entry too.
@@ -891,7 +891,7 @@ namespace billy
             sortiment_speichern_unter();
         }
 
-        private void label1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             DialogResult antwort = MessageBox.Show("Soll das Sortiment gespeichert werden?", "Beenden", MessageBoxButtons.YesNoCancel);
             if (antwort == DialogResult.Cancel || (antwort == DialogResult.Yes && !sortiment_speichern()))

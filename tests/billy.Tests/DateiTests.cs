@@ -26,7 +26,7 @@ namespace billy.Tests
                 Assert.Equal("", f.Dialoge(() => f.Menue("speichernunterToolStripMenuItem"), datei: datei));
                 Assert.Equal(new[] { "10;Müsli;4;3,49;7", "11;Öl;2;5;19", "12;Saft;6;1,2;19,5", "13;Milch; 1 l;1;0,99;7" }, File.ReadAllLines(datei));
 
-                f.Menue("optionenToolStripMenuItem");
+                f.Menue("rechnungToolStripMenuItem");
                 f.Posten("10", "1");
                 f.Menue("neuToolStripMenuItem");
                 Assert.Equal(new[] { "", "" }, new[] { f.Text("num1"), f.Text("r_art1") });

@@ -10,7 +10,7 @@ namespace billy.Tests
             Fenster f = new Fenster();
             f.Artikel("1", "Kaffee", "10", "1,99", "19,0");
             f.Artikel("2", "Brötchen", "50", "0,5", "7,0");
-            f.Menue("optionenToolStripMenuItem");
+            f.Menue("rechnungToolStripMenuItem");
             return f;
         }
 
@@ -33,9 +33,9 @@ namespace billy.Tests
                 Assert.Equal(new[] { "", "", " € 0,00", " € 0,00" },
                     new[] { f.Text("r_art1"), f.Text("r_art2"), f.Text("r_sum"), f.Text("r_su_mwst") });
                 // A number past 49 bytes is cut alike in the catalogue and on the bill, so it is found.
-                f.Menue("anpassenToolStripMenuItem");
+                f.Menue("sortimentToolStripMenuItem");
                 f.Artikel(new string('8', 60), "Salz", "1", "1", "7");
-                f.Menue("optionenToolStripMenuItem");
+                f.Menue("rechnungToolStripMenuItem");
                 Assert.Equal("", f.Dialoge(() => f.Posten(new string('8', 60), "1")));
                 Assert.Equal(" " + new string('8', 49), f.Text("r_art1"));
             }

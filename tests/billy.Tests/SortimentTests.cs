@@ -59,9 +59,9 @@ namespace billy.Tests
                 f.Artikel("7", "Tee", "1", "2", "7");
                 f.Eingeben("eing_num", "8");
                 Assert.NotEqual("", f.Dialoge(() => f.Klick("button3")));
-                f.Menue("optionenToolStripMenuItem");
+                f.Menue("rechnungToolStripMenuItem");
                 f.Posten("7", "1");
-                f.Menue("anpassenToolStripMenuItem");
+                f.Menue("sortimentToolStripMenuItem");
                 f.Eingeben("eing_num", "7");
                 Assert.NotEqual("", f.Dialoge(() => f.Klick("button3")));
                 Assert.Equal(" Tee", f.Text("bez1"));
