@@ -20,31 +20,31 @@ internal partial class Module1
 
     internal static void InitSalYes()
     {
-        ath = global::vc_attributes.YesNoMaybe.Yes;
+        SA_Yes = global::vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitSalNo()
     {
-        atf = global::vc_attributes.YesNoMaybe.No;
+        SA_No = global::vc_attributes.YesNoMaybe.No;
     }
     internal static void InitSalMaybe()
     {
-        atd = global::vc_attributes.YesNoMaybe.Maybe;
+        SA_Maybe = global::vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitSalNoAccess()
     {
-        atb = global::vc_attributes.AccessType.NoAccess;
+        SA_NoAccess = global::vc_attributes.AccessType.NoAccess;
     }
     internal static void InitSalRead()
     {
-        asz = global::vc_attributes.AccessType.Read;
+        SA_Read = global::vc_attributes.AccessType.Read;
     }
     internal static void InitSalWrite()
     {
-        asx = global::vc_attributes.AccessType.Write;
+        SA_Write = global::vc_attributes.AccessType.Write;
     }
     internal static void InitSalReadWrite()
     {
-        asv = global::vc_attributes.AccessType.ReadWrite;
+        SA_ReadWrite = global::vc_attributes.AccessType.ReadWrite;
     }
     [global::System.Security.SecurityCritical]
     internal unsafe static int _atexit_m(delegate*<void> _Function)
@@ -58,23 +58,23 @@ internal partial class Module1
     }
     internal unsafe static void MutexInit(global::std._Mutex* self)
     {
-        dwa(self);
+        _Mtxinit(self);
     }
     internal unsafe static void MutexLock(global::std._Mutex* self)
     {
-        dwb(self);
+        _Mtxlock(self);
     }
     internal unsafe static void MutexUnlock(global::std._Mutex* self)
     {
-        dwc(self);
+        _Mtxunlock(self);
     }
     internal static void InitInfinity()
     {
-        ast = double.PositiveInfinity;
+        infinity = double.PositiveInfinity;
     }
     internal static void InitHugeValue()
     {
-        asr = ast;
+        hugeValue = infinity;
     }
     internal unsafe static global::std.exception* ExceptionAssign(global::std.exception* self, global::std.exception* other)
     {
@@ -210,7 +210,7 @@ internal partial class Module1
         }
     }
     [global::System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static global::std.ct* CtypeBaseAssign(global::std.ct* self, global::std.ct* other)
+    internal unsafe static global::std.ctype_base* CtypeBaseAssign(global::std.ctype_base* self, global::std.ctype_base* other)
     {
         return self;
     }
@@ -242,7 +242,7 @@ internal partial class Module1
             }
             finally
             {
-                ivx(lockKind);
+                _Lockit_ctor(lockKind);
                 locked = true;
             }
             count = (uint)(*(int*)((nint)self + 4));
@@ -255,7 +255,7 @@ internal partial class Module1
         {
             if (locked)
             {
-                ivw(lockKind);
+                _Lockit_dtor(lockKind);
             }
         }
     }
@@ -281,24 +281,24 @@ internal partial class Module1
         return 1;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool CodecvtWCharAlwaysNoconv(global::std.cv* self)
+    internal unsafe static bool CodecvtWCharAlwaysNoconv(global::std.codecvt_wchar* self)
     {
         return false;
     }
-    internal unsafe static int CodecvtWCharMaxLength(global::std.cv* self)
+    internal unsafe static int CodecvtWCharMaxLength(global::std.codecvt_wchar* self)
     {
         return 5;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool CodecvtUShortAlwaysNoconv(global::std.cw* self)
+    internal unsafe static bool CodecvtUShortAlwaysNoconv(global::std.codecvt_ushort* self)
     {
         return false;
     }
-    internal unsafe static int CodecvtUShortMaxLength(global::std.cw* self)
+    internal unsafe static int CodecvtUShortMaxLength(global::std.codecvt_ushort* self)
     {
         return 5;
     }
-    internal unsafe static void CtypeCharTidy(global::std.cx* self)
+    internal unsafe static void CtypeCharTidy(global::std.ctype_char* self)
     {
         int deleteFlag = *(int*)((nint)self + 20);
         if (0 < deleteFlag)
@@ -307,18 +307,18 @@ internal partial class Module1
         }
         else if (deleteFlag < 0)
         {
-            efk(*(int*)((nint)self + 16));
+            delete_array(*(int*)((nint)self + 16));
         }
     }
-    internal unsafe static sbyte CtypeCharToLower(global::std.cx* self, sbyte _Ch)
+    internal unsafe static sbyte CtypeCharToLower(global::std.ctype_char* self, sbyte _Ch)
     {
         return (sbyte)_Tolower((byte)_Ch, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static sbyte* CtypeCharToLower(global::std.cx* self, sbyte* _First, sbyte* _Last)
+    internal unsafe static sbyte* CtypeCharToLower(global::std.ctype_char* self, sbyte* _First, sbyte* _Last)
     {
         if ((nint)_First != (nint)_Last)
         {
-            global::std.cx* table = (global::std.cx*)((nint)self + 8);
+            global::std.ctype_char* table = (global::std.ctype_char*)((nint)self + 8);
             do
             {
                 *_First = (sbyte)_Tolower((byte)(*_First), (global::_Ctypevec*)table);
@@ -328,15 +328,15 @@ internal partial class Module1
         }
         return _First;
     }
-    internal unsafe static sbyte CtypeCharToUpper(global::std.cx* self, sbyte _Ch)
+    internal unsafe static sbyte CtypeCharToUpper(global::std.ctype_char* self, sbyte _Ch)
     {
         return (sbyte)_Toupper((byte)_Ch, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static sbyte* CtypeCharToUpper(global::std.cx* self, sbyte* _First, sbyte* _Last)
+    internal unsafe static sbyte* CtypeCharToUpper(global::std.ctype_char* self, sbyte* _First, sbyte* _Last)
     {
         if ((nint)_First != (nint)_Last)
         {
-            global::std.cx* table = (global::std.cx*)((nint)self + 8);
+            global::std.ctype_char* table = (global::std.ctype_char*)((nint)self + 8);
             do
             {
                 *_First = (sbyte)_Toupper((byte)(*_First), (global::_Ctypevec*)table);
@@ -346,16 +346,16 @@ internal partial class Module1
         }
         return _First;
     }
-    internal unsafe static sbyte CtypeCharWiden(global::std.cx* self, sbyte _Byte)
+    internal unsafe static sbyte CtypeCharWiden(global::std.ctype_char* self, sbyte _Byte)
     {
         return _Byte;
     }
-    internal unsafe static sbyte CtypeCharNarrow(global::std.cx* self, sbyte _Ch, sbyte __unnamed001)
+    internal unsafe static sbyte CtypeCharNarrow(global::std.ctype_char* self, sbyte _Ch, sbyte __unnamed001)
     {
         return _Ch;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool CtypeWCharIs(global::std.cy* self, short _Maskval, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
+    internal unsafe static bool CtypeWCharIs(global::std.ctype_wchar* self, short _Maskval, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
     {
         int result;
         if ((short)(_Getwctype(_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) == 0)
@@ -368,20 +368,20 @@ internal partial class Module1
         }
         return (byte)result != 0;
     }
-    internal unsafe static char* CtypeWCharIs(global::std.cy* self, char* _First, char* _Last, short* _Dest)
+    internal unsafe static char* CtypeWCharIs(global::std.ctype_wchar* self, char* _First, char* _Last, short* _Dest)
     {
         return _Getwctypes(_First, _Last, _Dest, (global::_Ctypevec*)((nint)self + 8));
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)]
-    internal unsafe static char CtypeWCharToLower(global::std.cy* self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
+    internal unsafe static char CtypeWCharToLower(global::std.ctype_wchar* self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
     {
         return _Towlower(_Ch, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static char* CtypeWCharToLower(global::std.cy* self, char* _First, char* _Last)
+    internal unsafe static char* CtypeWCharToLower(global::std.ctype_wchar* self, char* _First, char* _Last)
     {
         if ((nint)_First != (nint)_Last)
         {
-            global::std.cy* table = (global::std.cy*)((nint)self + 8);
+            global::std.ctype_wchar* table = (global::std.ctype_wchar*)((nint)self + 8);
             do
             {
                 *_First = _Towlower((char)(*(ushort*)_First), (global::_Ctypevec*)table);
@@ -392,15 +392,15 @@ internal partial class Module1
         return _First;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)]
-    internal unsafe static char CtypeWCharToUpper(global::std.cy* self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
+    internal unsafe static char CtypeWCharToUpper(global::std.ctype_wchar* self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
     {
         return _Towupper(_Ch, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static char* CtypeWCharToUpper(global::std.cy* self, char* _First, char* _Last)
+    internal unsafe static char* CtypeWCharToUpper(global::std.ctype_wchar* self, char* _First, char* _Last)
     {
         if ((nint)_First != (nint)_Last)
         {
-            global::std.cy* table = (global::std.cy*)((nint)self + 8);
+            global::std.ctype_wchar* table = (global::std.ctype_wchar*)((nint)self + 8);
             do
             {
                 *_First = _Towupper((char)(*(ushort*)_First), (global::_Ctypevec*)table);
@@ -411,7 +411,7 @@ internal partial class Module1
         return _First;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool CtypeUShortIs(global::std.cz* self, short _Maskval, ushort _Ch)
+    internal unsafe static bool CtypeUShortIs(global::std.ctype_ushort* self, short _Maskval, ushort _Ch)
     {
         int result;
         if ((short)(_Getwctype((char)_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) == 0)
@@ -424,19 +424,19 @@ internal partial class Module1
         }
         return (byte)result != 0;
     }
-    internal unsafe static ushort* CtypeUShortIs(global::std.cz* self, ushort* _First, ushort* _Last, short* _Dest)
+    internal unsafe static ushort* CtypeUShortIs(global::std.ctype_ushort* self, ushort* _First, ushort* _Last, short* _Dest)
     {
         return (ushort*)_Getwctypes((char*)_First, (char*)_Last, _Dest, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static ushort CtypeUShortToLower(global::std.cz* self, ushort _Ch)
+    internal unsafe static ushort CtypeUShortToLower(global::std.ctype_ushort* self, ushort _Ch)
     {
         return _Towlower((char)_Ch, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static ushort* CtypeUShortToLower(global::std.cz* self, ushort* _First, ushort* _Last)
+    internal unsafe static ushort* CtypeUShortToLower(global::std.ctype_ushort* self, ushort* _First, ushort* _Last)
     {
         if ((nint)_First != (nint)_Last)
         {
-            global::std.cz* table = (global::std.cz*)((nint)self + 8);
+            global::std.ctype_ushort* table = (global::std.ctype_ushort*)((nint)self + 8);
             do
             {
                 *(char*)_First = _Towlower((char)(*_First), (global::_Ctypevec*)table);
@@ -446,15 +446,15 @@ internal partial class Module1
         }
         return _First;
     }
-    internal unsafe static ushort CtypeUShortToUpper(global::std.cz* self, ushort _Ch)
+    internal unsafe static ushort CtypeUShortToUpper(global::std.ctype_ushort* self, ushort _Ch)
     {
         return _Towupper((char)_Ch, (global::_Ctypevec*)((nint)self + 8));
     }
-    internal unsafe static ushort* CtypeUShortToUpper(global::std.cz* self, ushort* _First, ushort* _Last)
+    internal unsafe static ushort* CtypeUShortToUpper(global::std.ctype_ushort* self, ushort* _First, ushort* _Last)
     {
         if ((nint)_First != (nint)_Last)
         {
-            global::std.cz* table = (global::std.cz*)((nint)self + 8);
+            global::std.ctype_ushort* table = (global::std.ctype_ushort*)((nint)self + 8);
             do
             {
                 *(char*)_First = _Towupper((char)(*_First), (global::_Ctypevec*)table);
@@ -873,15 +873,15 @@ internal partial class Module1
         global::System.Windows.Forms.Application.Run(new billy.Form1());
         return 0;
     }
-    internal unsafe static global::std.cu* StringConstruct(global::std.cu* self, sbyte* _Ptr, uint _Count)
+    internal unsafe static global::std.basic_string* StringConstruct(global::std.basic_string* self, sbyte* _Ptr, uint _Count)
     {
         *(int*)((nint)self + 20) = 15;
         *(int*)((nint)self + 16) = 0;
         *(sbyte*)self = 0;
-        dhk(self, _Ptr, _Count);
+        StringAssign(self, _Ptr, _Count);
         return self;
     }
-    internal unsafe static void StringTidy(global::std.cu* self)
+    internal unsafe static void StringTidy(global::std.basic_string* self)
     {
         if (16u <= (uint)(*(int*)((nint)self + 20)))
         {
@@ -891,14 +891,14 @@ internal partial class Module1
         *(int*)((nint)self + 16) = 0;
         *(sbyte*)self = 0;
     }
-    internal unsafe static global::std.de* YarnConstruct(global::std.de* self, sbyte* _Right)
+    internal unsafe static global::std._Yarn* YarnConstruct(global::std._Yarn* self, sbyte* _Right)
     {
         *(int*)self = 0;
         *(sbyte*)((nint)self + 4L) = 0;
-        dem(self, _Right);
+        YarnAssign(self, _Right);
         return self;
     }
-    internal unsafe static void YarnTidy(global::std.de* self)
+    internal unsafe static void YarnTidy(global::std._Yarn* self)
     {
         uint text = (uint)(*(int*)self);
         if (text != 0)
@@ -907,7 +907,7 @@ internal partial class Module1
         }
         *(int*)self = 0;
     }
-    internal unsafe static sbyte* YarnCStr(global::std.de* self)
+    internal unsafe static sbyte* YarnCStr(global::std._Yarn* self)
     {
         uint text = (uint)(*(int*)self);
         nint result;
@@ -921,174 +921,174 @@ internal partial class Module1
         }
         return (sbyte*)result;
     }
-    internal unsafe static void StreambufCharLock(global::std.dh* self)
+    internal unsafe static void StreambufCharLock(global::std.streambuf_char* self)
     {
-        dwb((global::std._Mutex*)((nint)self + 4L));
+        _Mtxlock((global::std._Mutex*)((nint)self + 4L));
     }
-    internal unsafe static void StreambufCharUnlock(global::std.dh* self)
+    internal unsafe static void StreambufCharUnlock(global::std.streambuf_char* self)
     {
-        dwc((global::std._Mutex*)((nint)self + 4L));
+        _Mtxunlock((global::std._Mutex*)((nint)self + 4L));
     }
-    internal unsafe static int StreambufCharOverflow(global::std.dh* self, int meta)
-    {
-        return -1;
-    }
-    internal unsafe static int StreambufCharPbackfail(global::std.dh* self, int meta)
+    internal unsafe static int StreambufCharOverflow(global::std.streambuf_char* self, int meta)
     {
         return -1;
     }
-    internal unsafe static long StreambufCharShowmanyc(global::std.dh* self)
-    {
-        return 0L;
-    }
-    internal unsafe static int StreambufCharUnderflow(global::std.dh* self)
+    internal unsafe static int StreambufCharPbackfail(global::std.streambuf_char* self, int meta)
     {
         return -1;
     }
-    internal unsafe static global::std.dp* StreambufCharSeekoff(global::std.dh* self, global::std.dp* result, long offset, int way, int mode)
-    {
-        *(long*)result = bfi;
-        *(long*)((nint)result + 8L) = 0L;
-        *(int*)((nint)result + 16L) = 0;
-        return result;
-    }
-    internal unsafe static global::std.dp* StreambufCharSeekpos(global::std.dh* self, global::std.dp* result, global::std.dp position, int mode)
-    {
-        *(long*)result = bfi;
-        *(long*)((nint)result + 8L) = 0L;
-        *(int*)((nint)result + 16L) = 0;
-        return result;
-    }
-    internal unsafe static global::std.dh* StreambufCharSetbuf(global::std.dh* self, sbyte* buffer, long count)
-    {
-        return self;
-    }
-    internal unsafe static int StreambufCharSync(global::std.dh* self)
-    {
-        return 0;
-    }
-    internal unsafe static void StreambufCharImbue(global::std.dh* self, global::std.locale* loc)
-    {
-    }
-    internal unsafe static void StreambufWCharLock(global::std.dk* self)
-    {
-        dwb((global::std._Mutex*)((nint)self + 4L));
-    }
-    internal unsafe static void StreambufWCharUnlock(global::std.dk* self)
-    {
-        dwc((global::std._Mutex*)((nint)self + 4L));
-    }
-    internal unsafe static ushort StreambufWCharOverflow(global::std.dk* self, ushort meta)
-    {
-        return 65535;
-    }
-    internal unsafe static ushort StreambufWCharPbackfail(global::std.dk* self, ushort meta)
-    {
-        return 65535;
-    }
-    internal unsafe static long StreambufWCharShowmanyc(global::std.dk* self)
+    internal unsafe static long StreambufCharShowmanyc(global::std.streambuf_char* self)
     {
         return 0L;
     }
-    internal unsafe static ushort StreambufWCharUnderflow(global::std.dk* self)
+    internal unsafe static int StreambufCharUnderflow(global::std.streambuf_char* self)
     {
-        return 65535;
+        return -1;
     }
-    internal unsafe static global::std.dp* StreambufWCharSeekoff(global::std.dk* self, global::std.dp* result, long offset, int way, int mode)
+    internal unsafe static global::std.fpos* StreambufCharSeekoff(global::std.streambuf_char* self, global::std.fpos* result, long offset, int way, int mode)
     {
-        *(long*)result = bfi;
+        *(long*)result = _BADOFF;
         *(long*)((nint)result + 8L) = 0L;
         *(int*)((nint)result + 16L) = 0;
         return result;
     }
-    internal unsafe static global::std.dp* StreambufWCharSeekpos(global::std.dk* self, global::std.dp* result, global::std.dp position, int mode)
+    internal unsafe static global::std.fpos* StreambufCharSeekpos(global::std.streambuf_char* self, global::std.fpos* result, global::std.fpos position, int mode)
     {
-        *(long*)result = bfi;
+        *(long*)result = _BADOFF;
         *(long*)((nint)result + 8L) = 0L;
         *(int*)((nint)result + 16L) = 0;
         return result;
     }
-    internal unsafe static global::std.dk* StreambufWCharSetbuf(global::std.dk* self, char* buffer, long count)
+    internal unsafe static global::std.streambuf_char* StreambufCharSetbuf(global::std.streambuf_char* self, sbyte* buffer, long count)
     {
         return self;
     }
-    internal unsafe static int StreambufWCharSync(global::std.dk* self)
+    internal unsafe static int StreambufCharSync(global::std.streambuf_char* self)
     {
         return 0;
     }
-    internal unsafe static void StreambufWCharImbue(global::std.dk* self, global::std.locale* loc)
+    internal unsafe static void StreambufCharImbue(global::std.streambuf_char* self, global::std.locale* loc)
     {
     }
-    internal unsafe static void StreambufUShortLock(global::std.dn* self)
+    internal unsafe static void StreambufWCharLock(global::std.streambuf_wchar* self)
     {
-        dwb((global::std._Mutex*)((nint)self + 4L));
+        _Mtxlock((global::std._Mutex*)((nint)self + 4L));
     }
-    internal unsafe static void StreambufUShortUnlock(global::std.dn* self)
+    internal unsafe static void StreambufWCharUnlock(global::std.streambuf_wchar* self)
     {
-        dwc((global::std._Mutex*)((nint)self + 4L));
+        _Mtxunlock((global::std._Mutex*)((nint)self + 4L));
     }
-    internal unsafe static ushort StreambufUShortOverflow(global::std.dn* self, ushort meta)
-    {
-        return 65535;
-    }
-    internal unsafe static ushort StreambufUShortPbackfail(global::std.dn* self, ushort meta)
+    internal unsafe static ushort StreambufWCharOverflow(global::std.streambuf_wchar* self, ushort meta)
     {
         return 65535;
     }
-    internal unsafe static long StreambufUShortShowmanyc(global::std.dn* self)
+    internal unsafe static ushort StreambufWCharPbackfail(global::std.streambuf_wchar* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static long StreambufWCharShowmanyc(global::std.streambuf_wchar* self)
     {
         return 0L;
     }
-    internal unsafe static ushort StreambufUShortUnderflow(global::std.dn* self)
+    internal unsafe static ushort StreambufWCharUnderflow(global::std.streambuf_wchar* self)
     {
         return 65535;
     }
-    internal unsafe static global::std.dp* StreambufUShortSeekoff(global::std.dn* self, global::std.dp* result, long offset, int way, int mode)
+    internal unsafe static global::std.fpos* StreambufWCharSeekoff(global::std.streambuf_wchar* self, global::std.fpos* result, long offset, int way, int mode)
     {
-        *(long*)result = bfi;
+        *(long*)result = _BADOFF;
         *(long*)((nint)result + 8L) = 0L;
         *(int*)((nint)result + 16L) = 0;
         return result;
     }
-    internal unsafe static global::std.dp* StreambufUShortSeekpos(global::std.dn* self, global::std.dp* result, global::std.dp position, int mode)
+    internal unsafe static global::std.fpos* StreambufWCharSeekpos(global::std.streambuf_wchar* self, global::std.fpos* result, global::std.fpos position, int mode)
     {
-        *(long*)result = bfi;
+        *(long*)result = _BADOFF;
         *(long*)((nint)result + 8L) = 0L;
         *(int*)((nint)result + 16L) = 0;
         return result;
     }
-    internal unsafe static global::std.dn* StreambufUShortSetbuf(global::std.dn* self, ushort* buffer, long count)
+    internal unsafe static global::std.streambuf_wchar* StreambufWCharSetbuf(global::std.streambuf_wchar* self, char* buffer, long count)
     {
         return self;
     }
-    internal unsafe static int StreambufUShortSync(global::std.dn* self)
+    internal unsafe static int StreambufWCharSync(global::std.streambuf_wchar* self)
     {
         return 0;
     }
-    internal unsafe static void StreambufUShortImbue(global::std.dn* self, global::std.locale* loc)
+    internal unsafe static void StreambufWCharImbue(global::std.streambuf_wchar* self, global::std.locale* loc)
     {
     }
-    internal unsafe static uint StringSize(global::std.cu* self)
+    internal unsafe static void StreambufUShortLock(global::std.streambuf_ushort* self)
+    {
+        _Mtxlock((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static void StreambufUShortUnlock(global::std.streambuf_ushort* self)
+    {
+        _Mtxunlock((global::std._Mutex*)((nint)self + 4L));
+    }
+    internal unsafe static ushort StreambufUShortOverflow(global::std.streambuf_ushort* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static ushort StreambufUShortPbackfail(global::std.streambuf_ushort* self, ushort meta)
+    {
+        return 65535;
+    }
+    internal unsafe static long StreambufUShortShowmanyc(global::std.streambuf_ushort* self)
+    {
+        return 0L;
+    }
+    internal unsafe static ushort StreambufUShortUnderflow(global::std.streambuf_ushort* self)
+    {
+        return 65535;
+    }
+    internal unsafe static global::std.fpos* StreambufUShortSeekoff(global::std.streambuf_ushort* self, global::std.fpos* result, long offset, int way, int mode)
+    {
+        *(long*)result = _BADOFF;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.fpos* StreambufUShortSeekpos(global::std.streambuf_ushort* self, global::std.fpos* result, global::std.fpos position, int mode)
+    {
+        *(long*)result = _BADOFF;
+        *(long*)((nint)result + 8L) = 0L;
+        *(int*)((nint)result + 16L) = 0;
+        return result;
+    }
+    internal unsafe static global::std.streambuf_ushort* StreambufUShortSetbuf(global::std.streambuf_ushort* self, ushort* buffer, long count)
+    {
+        return self;
+    }
+    internal unsafe static int StreambufUShortSync(global::std.streambuf_ushort* self)
+    {
+        return 0;
+    }
+    internal unsafe static void StreambufUShortImbue(global::std.streambuf_ushort* self, global::std.locale* loc)
+    {
+    }
+    internal unsafe static uint StringSize(global::std.basic_string* self)
     {
         return (uint)(*(int*)((nint)self + 16L));
     }
-    internal unsafe static global::std.ds* StringValConstruct(global::std.ds* self, global::std.dq* _Al)
+    internal unsafe static global::std._String_val* StringValConstruct(global::std._String_val* self, global::std.allocator* _Al)
     {
         return self;
     }
-    internal unsafe static void StringValDestroy(global::std.ds* self)
+    internal unsafe static void StringValDestroy(global::std._String_val* self)
     {
     }
-    internal unsafe static global::std.dq* AllocatorConstruct(global::std.dq* self)
+    internal unsafe static global::std.allocator* AllocatorConstruct(global::std.allocator* self)
     {
         return self;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static global::std.dq* AllocatorConstruct(global::std.dq* self, global::std.dq* other)
+    internal unsafe static global::std.allocator* AllocatorConstruct(global::std.allocator* self, global::std.allocator* other)
     {
         return self;
     }
-    internal unsafe static void YarnDestroy(global::std.de* self)
+    internal unsafe static void YarnDestroy(global::std._Yarn* self)
     {
         uint text = (uint)(*(int*)self);
         if (text != 0)
@@ -1097,7 +1097,7 @@ internal partial class Module1
         }
         *(int*)self = 0;
     }
-    internal unsafe static global::std.dp* FposConstruct(global::std.dp* self, long _Off)
+    internal unsafe static global::std.fpos* FposConstruct(global::std.fpos* self, long _Off)
     {
         *(long*)self = _Off;
         *(long*)((nint)self + 8L) = 0L;
@@ -1105,7 +1105,7 @@ internal partial class Module1
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool StringInside(global::std.cu* self, sbyte* _Ptr)
+    internal unsafe static bool StringInside(global::std.basic_string* self, sbyte* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -1135,23 +1135,23 @@ internal partial class Module1
         }
         return false;
     }
-    internal unsafe static void AllocatorDeallocate(global::std.dq* self, sbyte* _Ptr, uint __unnamed001)
+    internal unsafe static void AllocatorDeallocate(global::std.allocator* self, sbyte* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
-    internal unsafe static uint StringMaxSize(global::std.cu* self)
+    internal unsafe static uint StringMaxSize(global::std.basic_string* self)
     {
         return 4294967294u;
     }
-    internal unsafe static uint AllocatorMaxSize(global::std.dq* self)
+    internal unsafe static uint AllocatorMaxSize(global::std.allocator* self)
     {
         return uint.MaxValue;
     }
-    internal unsafe static int CopyText100(global::a.dt* _Dest, sbyte* _Source)
+    internal unsafe static int CopyText100(global::CharArrays.Char100* _Dest, sbyte* _Source)
     {
         return strcpy_s((sbyte*)_Dest, 100u, _Source);
     }
-    internal unsafe static int CopyText50(global::a.du* _Dest, sbyte* _Source)
+    internal unsafe static int CopyText50(global::CharArrays.Char50* _Dest, sbyte* _Source)
     {
         return strcpy_s((sbyte*)_Dest, 50u, _Source);
     }
@@ -1169,97 +1169,97 @@ internal partial class Module1
     }
     internal static void InitSalYes2()
     {
-        atz = global::vc_attributes.YesNoMaybe.Yes;
+        SA_Yes2 = global::vc_attributes.YesNoMaybe.Yes;
     }
     internal static void InitSalNo2()
     {
-        aug = global::vc_attributes.YesNoMaybe.No;
+        SA_No2 = global::vc_attributes.YesNoMaybe.No;
     }
     internal static void InitSalMaybe2()
     {
-        aud = global::vc_attributes.YesNoMaybe.Maybe;
+        SA_Maybe2 = global::vc_attributes.YesNoMaybe.Maybe;
     }
     internal static void InitSalNoAccess2()
     {
-        att = global::vc_attributes.AccessType.NoAccess;
+        SA_NoAccess2 = global::vc_attributes.AccessType.NoAccess;
     }
     internal static void InitSalRead2()
     {
-        auf = global::vc_attributes.AccessType.Read;
+        SA_Read2 = global::vc_attributes.AccessType.Read;
     }
     internal static void InitSalWrite2()
     {
-        ato = global::vc_attributes.AccessType.Write;
+        SA_Write2 = global::vc_attributes.AccessType.Write;
     }
     internal static void InitSalReadWrite2()
     {
-        atv = global::vc_attributes.AccessType.ReadWrite;
+        SA_ReadWrite2 = global::vc_attributes.AccessType.ReadWrite;
     }
     internal static void InitInfinity2()
     {
-        atn = double.PositiveInfinity;
+        infinity2 = double.PositiveInfinity;
     }
     internal static void InitHugeValue2()
     {
-        ats = atn;
+        hugeValue2 = infinity2;
     }
     internal static void ThrowNestedModuleLoadException(global::System.Exception innerException, global::System.Exception nestedException)
     {
-        throw new global::b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new global::CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
     internal static void ThrowModuleLoadException(string errorMessage, global::System.Exception innerException)
     {
-        throw new global::b.ModuleLoadException(errorMessage, innerException);
+        throw new global::CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
     internal static void RegisterModuleUninitializer(global::System.EventHandler handler)
     {
-        global::b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        global::CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
     internal static void InitIsInitialized()
     {
-        auj = 0;
+        isInitialized = 0;
     }
     internal static void InitExitHandled()
     {
-        atk = 0;
+        exitHandled = 0;
     }
     internal static void InitIsDefaultDomain()
     {
-        atx = false;
+        isDefaultDomain = false;
     }
     internal static void InitProgressState1()
     {
-        aum = global::b.Progress.State.Uninitialized;
+        progressState1 = global::CrtImplementationDetails.Progress.State.Uninitialized;
     }
     internal static void InitProgressState2()
     {
-        auh = global::b.Progress.State.Uninitialized;
+        progressState2 = global::CrtImplementationDetails.Progress.State.Uninitialized;
     }
     internal static void InitProgressState3()
     {
-        auq = global::b.Progress.State.Uninitialized;
+        progressState3 = global::CrtImplementationDetails.Progress.State.Uninitialized;
     }
     internal static void InitProgressState4()
     {
-        atq = global::b.Progress.State.Uninitialized;
+        progressState4 = global::CrtImplementationDetails.Progress.State.Uninitialized;
     }
     [global::System.Security.SecurityCritical]
     [global::System.Diagnostics.DebuggerStepThrough]
-    internal unsafe static void RegisterUnloadEvents(global::b.LanguageSupport* self)
+    internal unsafe static void RegisterUnloadEvents(global::CrtImplementationDetails.LanguageSupport* self)
     {
-        duv((global::fg*)self, "The C++ module failed to load during registration for the unload events.\n");
+        ErrorMessageAssign((global::ErrorMessage*)self, "The C++ module failed to load during registration for the unload events.\n");
         global::System.EventHandler handler = new global::System.EventHandler(DomainUnload);
-        global::b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        global::CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
     [global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal unsafe static void InitializeModule(global::b.LanguageSupport* self)
+    internal unsafe static void InitializeModule(global::CrtImplementationDetails.LanguageSupport* self)
     {
-        atx = global::System.AppDomain.CurrentDomain.IsDefaultAppDomain();
+        isDefaultDomain = global::System.AppDomain.CurrentDomain.IsDefaultAppDomain();
         duj(self);
         duk(self);
-        auj = 1;
+        isInitialized = 1;
         RegisterUnloadEvents(self);
     }
     [global::System.Security.SecurityCritical]
@@ -1272,7 +1272,7 @@ internal partial class Module1
     [global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static void DomainUnload(object source, global::System.EventArgs arguments)
     {
-        if (auj != 0 && global::System.Threading.Interlocked.Exchange(ref atk, 1) == 0)
+        if (isInitialized != 0 && global::System.Threading.Interlocked.Exchange(ref exitHandled, 1) == 0)
         {
             _app_exit_callback();
         }

@@ -1,25 +1,26 @@
 // Stand-in for the MSVC C/C++ runtime and the C++/CLI start-up support that Module1 names:
-// the short-named statics, the locale and ctype helpers, the mutex and exit hooks, strcpy_s and
-// delete. No registry serves that runtime. Each member has the shortest body that its callers'
-// types need; the program's jobs run through none of them (malloc, free and memmove come from
-// the system C library, in Module1.cs).
+// the runtime's statics, the locale and ctype helpers, the mutex, lock and exit hooks, strcpy_s
+// and delete. No registry serves that runtime. Each member has the shortest body that its
+// callers' types need; none of the program's features runs through them (malloc, free and
+// memmove come from the system C library, in Module1.cs).
 
 // Character-class table of the C runtime's locale (passed by pointer only).
 internal struct _Ctypevec { }
 
-// C++/CLI start-up state (passed by pointer only).
-internal struct fg { }
+// Error message of the C++/CLI start-up support, at the start of its LanguageSupport (passed by
+// pointer only).
+internal struct ErrorMessage { }
 
 internal partial class Module1
 {
-    internal static global::vc_attributes.YesNoMaybe ath, atf, atd, atz, aug, aud;
-    internal static global::vc_attributes.AccessType atb, asz, asx, asv, att, auf, ato, atv;
-    internal static double ast, asr, atn, ats;
-    internal static long bfi;
+    internal static global::vc_attributes.YesNoMaybe SA_Yes, SA_No, SA_Maybe, SA_Yes2, SA_No2, SA_Maybe2;
+    internal static global::vc_attributes.AccessType SA_NoAccess, SA_Read, SA_Write, SA_ReadWrite, SA_NoAccess2, SA_Read2, SA_Write2, SA_ReadWrite2;
+    internal static double infinity, hugeValue, infinity2, hugeValue2;
+    internal static long _BADOFF;
     internal static int ajt, ajr, ajp;
-    internal static int auj, atk;
-    internal static bool atx;
-    internal static global::b.Progress.State aum, auh, auq, atq;
+    internal static int isInitialized, exitHandled;
+    internal static bool isDefaultDomain;
+    internal static global::CrtImplementationDetails.Progress.State progressState1, progressState2, progressState3, progressState4;
 
     internal unsafe static int _atexit_m_appdomain(delegate*<void> _Function)
     {
@@ -35,29 +36,29 @@ internal partial class Module1
     }
 
     // Mutex of the C++ library: this program has one thread that uses the lists.
-    internal unsafe static void dwa(global::std._Mutex* self)
+    internal unsafe static void _Mtxinit(global::std._Mutex* self)
     {
     }
 
-    internal unsafe static void dwb(global::std._Mutex* self)
+    internal unsafe static void _Mtxlock(global::std._Mutex* self)
     {
     }
 
-    internal unsafe static void dwc(global::std._Mutex* self)
+    internal unsafe static void _Mtxunlock(global::std._Mutex* self)
     {
     }
 
     // Locks of the C++ library (lock kind).
-    internal static void ivx(int lockKind)
+    internal static void _Lockit_ctor(int lockKind)
     {
     }
 
-    internal static void ivw(int lockKind)
+    internal static void _Lockit_dtor(int lockKind)
     {
     }
 
-    // Frees a ctype table that the C runtime allocated.
-    internal static void efk(int table)
+    // Frees a ctype table that the C++ library allocated with new[].
+    internal static void delete_array(int table)
     {
     }
 
@@ -113,25 +114,26 @@ internal partial class Module1
     }
 
     // Assigns text of the given length to a std::string.
-    internal unsafe static void dhk(global::std.cu* self, sbyte* _Ptr, uint _Count)
+    internal unsafe static void StringAssign(global::std.basic_string* self, sbyte* _Ptr, uint _Count)
     {
     }
 
     // Assigns text to a locale name (_Yarn).
-    internal unsafe static void dem(global::std.de* self, sbyte* _Right)
+    internal unsafe static void YarnAssign(global::std._Yarn* self, sbyte* _Right)
+    {
+    }
+
+    // Sets the message that a failed module start-up reports.
+    internal unsafe static void ErrorMessageAssign(global::ErrorMessage* self, string errorMessage)
     {
     }
 
     // Module start-up steps of the C++/CLI support.
-    internal unsafe static void duv(global::fg* self, string errorMessage)
+    internal unsafe static void duj(global::CrtImplementationDetails.LanguageSupport* self)
     {
     }
 
-    internal unsafe static void duj(global::b.LanguageSupport* self)
-    {
-    }
-
-    internal unsafe static void duk(global::b.LanguageSupport* self)
+    internal unsafe static void duk(global::CrtImplementationDetails.LanguageSupport* self)
     {
     }
 }

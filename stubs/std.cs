@@ -1,6 +1,6 @@
 // Stand-in for the MSVC C++ standard library types (namespace std) that Module1 names in its
 // pointer signatures. No registry serves that runtime; these are empty placeholders so that the
-// converted code compiles. Nothing in the program's jobs reads or writes them.
+// converted code compiles. None of the program's features reads or writes them.
 namespace std
 {
     internal struct _Mutex { }
@@ -17,18 +17,18 @@ namespace std
     {
         internal struct facet { }
     }
-    internal struct ct { }
-    internal struct cu { }
-    internal struct cv { }
-    internal struct cw { }
-    internal struct cx { }
-    internal struct cy { }
-    internal struct cz { }
-    internal struct de { }
-    internal struct dh { }
-    internal struct dk { }
-    internal struct dn { }
-    internal struct dp { }
-    internal struct dq { }
-    internal struct ds { }
+    internal struct ctype_base { }
+    internal struct basic_string { }
+    internal struct codecvt_wchar { }
+    internal struct codecvt_ushort { }
+    internal struct ctype_char { }
+    internal struct ctype_wchar { }
+    internal struct ctype_ushort { }
+    internal struct _Yarn { }
+    internal struct streambuf_char { }
+    internal struct streambuf_wchar { }
+    internal struct streambuf_ushort { }
+    internal struct fpos { }
+    internal struct allocator { }
+    internal struct _String_val { }
 }

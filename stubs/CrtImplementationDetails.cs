@@ -1,7 +1,7 @@
-// Stand-in for the C++/CLI module start-up support (namespace b) that Module1's
-// InitializeModule, RegisterUnloadEvents and the ThrowModuleLoadException helpers name.
+// Stand-in for the C++/CLI module start-up support that Module1's InitializeModule,
+// RegisterUnloadEvents and the ThrowModuleLoadException helpers name.
 // The program starts through Module1.Main and never runs this start-up path.
-namespace b
+namespace CrtImplementationDetails
 {
     internal struct LanguageSupport { }
 
