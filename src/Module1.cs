@@ -558,11 +558,11 @@ internal partial class Module1
         artikel* last;
         sbyte* descSource;
         sbyte* numberSource;
-        artikel* nextField;
+        artikel** nextField;
         void* block;
-        artikel* descTarget;
+        sbyte* descTarget;
         sbyte* descRead;
-        artikel* numberTarget;
+        sbyte* numberTarget;
         sbyte* numberRead;
         sbyte descChar, numberChar;
         if (anfang == null)
@@ -576,50 +576,50 @@ internal partial class Module1
             else
             {
                 numberRead = nummer;
-                numberTarget = anfang;
+                numberTarget = anfang->num;
                 sbyte firstDescChar;
                 sbyte firstNumberChar;
                 do
                 {
                     firstNumberChar = *numberRead;
-                    *(sbyte*)numberTarget = firstNumberChar;
-                    numberRead = (sbyte*)((nint)numberRead + 1);
-                    numberTarget = (artikel*)((nint)numberTarget + 1);
+                    *numberTarget = firstNumberChar;
+                    numberRead++;
+                    numberTarget++;
                 }
-                while (firstNumberChar != 0 && (nint)numberTarget < (nint)anfang + 49L);
-                *(sbyte*)((nint)anfang + 49L) = 0;
+                while (firstNumberChar != 0 && numberTarget < anfang->num + 49);
+                anfang->num[49] = 0;
                 descRead = bezeichnung;
-                descTarget = (artikel*)((nint)anfang + 50L);
+                descTarget = anfang->bez;
                 do
                 {
                     firstDescChar = *descRead;
-                    *(sbyte*)descTarget = firstDescChar;
-                    descRead = (sbyte*)((nint)descRead + 1);
-                    descTarget = (artikel*)((nint)descTarget + 1);
+                    *descTarget = firstDescChar;
+                    descRead++;
+                    descTarget++;
                 }
-                while (firstDescChar != 0 && (nint)descTarget < (nint)anfang + 99L);
-                *(sbyte*)((nint)anfang + 99L) = 0;
-                *(int*)((nint)anfang + 100L) = anzahl;
-                *(float*)((nint)anfang + 104L) = preis;
-                *(float*)((nint)anfang + 108L) = mwst;
-                *(nint*)((nint)anfang + 112L) = 0;
+                while (firstDescChar != 0 && descTarget < anfang->bez + 49);
+                anfang->bez[49] = 0;
+                anfang->anz = anzahl;
+                anfang->preis = preis;
+                anfang->mwst = mwst;
+                anfang->next = null;
             }
         }
         else
         {
             last = anfang;
-            nextField = (artikel*)((nint)last + 112L);
-            if (*(nint*)nextField != 0)
+            nextField = &last->next;
+            if (*nextField != null)
             {
                 do
                 {
-                    last = (artikel*)*(nint*)nextField;
-                    nextField = (artikel*)((nint)last + 112L);
+                    last = *nextField;
+                    nextField = &last->next;
                 }
-                while (*(nint*)nextField != 0);
+                while (*nextField != null);
             }
             block = malloc((nuint)sizeof(artikel));
-            *(nint*)((nint)last + 112L) = (nint)block;
+            last->next = (artikel*)block;
             if (block == null)
             {
                 global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz fuer das letzte Element vorhanden!");
@@ -629,29 +629,29 @@ internal partial class Module1
                 last = (artikel*)block;
                 numberSource = nummer;
                 nint descOffset;
-                nint numberOffset = (nint)((nint)last - (nint)nummer);
+                nint numberOffset = (nint)last->num - (nint)nummer;
                 do
                 {
                     numberChar = *numberSource;
                     *(sbyte*)(numberOffset + (nint)numberSource) = numberChar;
-                    numberSource = (sbyte*)((nint)numberSource + 1);
+                    numberSource++;
                 }
-                while (numberChar != 0 && (nint)numberSource - (nint)nummer < 49);
-                *(sbyte*)((nint)last + 49L) = 0;
+                while (numberChar != 0 && numberSource - nummer < 49);
+                last->num[49] = 0;
                 descSource = bezeichnung;
-                descOffset = (nint)((nint)last + 50L - (nint)bezeichnung);
+                descOffset = (nint)last->bez - (nint)bezeichnung;
                 do
                 {
                     descChar = *descSource;
                     *(sbyte*)(descOffset + (nint)descSource) = descChar;
-                    descSource = (sbyte*)((nint)descSource + 1);
+                    descSource++;
                 }
-                while (descChar != 0 && (nint)descSource - (nint)bezeichnung < 49);
-                *(sbyte*)((nint)last + 99L) = 0;
-                *(int*)((nint)last + 100L) = anzahl;
-                *(float*)((nint)last + 104L) = preis;
-                *(float*)((nint)last + 108L) = mwst;
-                *(nint*)((nint)last + 112L) = 0;
+                while (descChar != 0 && descSource - bezeichnung < 49);
+                last->bez[49] = 0;
+                last->anz = anzahl;
+                last->preis = preis;
+                last->mwst = mwst;
+                last->next = null;
             }
         }
     }
@@ -659,9 +659,9 @@ internal partial class Module1
     {
         rechnung* last;
         sbyte* numberSource;
-        rechnung* nextField;
+        rechnung** nextField;
         void* block;
-        rechnung* numberTarget;
+        sbyte* numberTarget;
         sbyte* numberRead;
         sbyte numberChar;
         if (r_anfang == null)
@@ -675,36 +675,36 @@ internal partial class Module1
             else
             {
                 numberRead = r_nummer;
-                numberTarget = r_anfang;
+                numberTarget = r_anfang->num;
                 sbyte firstNumberChar;
                 do
                 {
                     firstNumberChar = *numberRead;
-                    *(sbyte*)numberTarget = firstNumberChar;
-                    numberRead = (sbyte*)((nint)numberRead + 1);
-                    numberTarget = (rechnung*)((nint)numberTarget + 1);
+                    *numberTarget = firstNumberChar;
+                    numberRead++;
+                    numberTarget++;
                 }
-                while (firstNumberChar != 0 && (nint)numberTarget < (nint)r_anfang + 49L);
-                *(sbyte*)((nint)r_anfang + 49L) = 0;
-                *(int*)((nint)r_anfang + 52L) = r_anzahl;
-                *(nint*)((nint)r_anfang + 56L) = 0;
+                while (firstNumberChar != 0 && numberTarget < r_anfang->num + 49);
+                r_anfang->num[49] = 0;
+                r_anfang->anz = r_anzahl;
+                r_anfang->next = null;
             }
         }
         else
         {
             last = r_anfang;
-            nextField = (rechnung*)((nint)last + 56L);
-            if (*(nint*)nextField != 0)
+            nextField = &last->next;
+            if (*nextField != null)
             {
                 do
                 {
-                    last = (rechnung*)*(nint*)nextField;
-                    nextField = (rechnung*)((nint)last + 56L);
+                    last = *nextField;
+                    nextField = &last->next;
                 }
-                while (*(nint*)nextField != 0);
+                while (*nextField != null);
             }
             block = malloc((nuint)sizeof(rechnung));
-            *(nint*)((nint)last + 56L) = (nint)block;
+            last->next = (rechnung*)block;
             if (block == null)
             {
                 global::System.Windows.Forms.MessageBox.Show("Kein Speicherplatz fuer das letzte Element verhanden!");
@@ -713,17 +713,17 @@ internal partial class Module1
             {
                 last = (rechnung*)block;
                 numberSource = r_nummer;
-                nint numberOffset = (nint)((nint)last - (nint)r_nummer);
+                nint numberOffset = (nint)last->num - (nint)r_nummer;
                 do
                 {
                     numberChar = *numberSource;
                     *(sbyte*)(numberOffset + (nint)numberSource) = numberChar;
-                    numberSource = (sbyte*)((nint)numberSource + 1);
+                    numberSource++;
                 }
-                while (numberChar != 0 && (nint)numberSource - (nint)r_nummer < 49);
-                *(sbyte*)((nint)last + 49L) = 0;
-                *(int*)((nint)last + 52L) = r_anzahl;
-                *(nint*)((nint)last + 56L) = 0;
+                while (numberChar != 0 && numberSource - r_nummer < 49);
+                last->num[49] = 0;
+                last->anz = r_anzahl;
+                last->next = null;
             }
         }
     }
