@@ -78,7 +78,7 @@ internal partial class Module1
     }
     internal unsafe static global::std.exception* ExceptionAssign(global::std.exception* self, global::std.exception* other)
     {
-        if ((nint)self != (nint)other)
+        if (self != other)
         {
             if (*(byte*)((nint)self + 8) != 0)
             {
@@ -106,12 +106,12 @@ internal partial class Module1
             {
                 do
                 {
-                    end = (sbyte*)((nint)end + 1);
+                    end++;
                 }
                 while (*end != 0);
             }
             void* buffer;
-            uint size = (uint)(int)((nint)end - (nint)text + 1);
+            uint size = (uint)(end - text + 1);
             buffer = malloc(size);
             *(int*)((nint)self + 4) = (int)buffer;
             if (buffer != null)
@@ -133,7 +133,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal unsafe static global::std._Exception_ptr* ExceptionPtrAssign(global::std._Exception_ptr* self, global::std._Exception_ptr* _Rhs)
     {
-        __ExceptionPtrCopy((void*)self, (void*)_Rhs);
+        __ExceptionPtrCopy(self, _Rhs);
         return self;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)]
@@ -148,7 +148,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool WCharEqIntType(ushort* _Left, ushort* _Right)
     {
-        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+        return *_Left == *_Right;
     }
     internal static ushort WCharEof()
     {
@@ -165,7 +165,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool UShortEqIntType(ushort* _Left, ushort* _Right)
     {
-        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+        return *_Left == *_Right;
     }
     internal static ushort UShortEof()
     {
@@ -173,7 +173,7 @@ internal partial class Module1
     }
     internal unsafe static sbyte* CharMove(sbyte* _First1, sbyte* _First2, uint _Count)
     {
-        return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+        return (sbyte*)memmove(_First1, _First2, _Count);
     }
     internal unsafe static void CharAssign(sbyte* _Left, sbyte* _Right)
     {
@@ -190,7 +190,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool CharEqIntType(int* _Left, int* _Right)
     {
-        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+        return *_Left == *_Right;
     }
     internal static int CharEof()
     {
@@ -316,15 +316,15 @@ internal partial class Module1
     }
     internal unsafe static sbyte* CtypeCharToLower(global::std.ctype_char* self, sbyte* _First, sbyte* _Last)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
-            global::std.ctype_char* table = (global::std.ctype_char*)((nint)self + 8);
+            global::_Ctypevec* table = (global::_Ctypevec*)((nint)self + 8);
             do
             {
-                *_First = (sbyte)_Tolower((byte)(*_First), (global::_Ctypevec*)table);
-                _First = (sbyte*)((nint)_First + 1);
+                *_First = (sbyte)_Tolower((byte)(*_First), table);
+                _First++;
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
         return _First;
     }
@@ -334,15 +334,15 @@ internal partial class Module1
     }
     internal unsafe static sbyte* CtypeCharToUpper(global::std.ctype_char* self, sbyte* _First, sbyte* _Last)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
-            global::std.ctype_char* table = (global::std.ctype_char*)((nint)self + 8);
+            global::_Ctypevec* table = (global::_Ctypevec*)((nint)self + 8);
             do
             {
-                *_First = (sbyte)_Toupper((byte)(*_First), (global::_Ctypevec*)table);
-                _First = (sbyte*)((nint)_First + 1);
+                *_First = (sbyte)_Toupper((byte)(*_First), table);
+                _First++;
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
         return _First;
     }
@@ -357,16 +357,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool CtypeWCharIs(global::std.ctype_wchar* self, short _Maskval, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U2)] char _Ch)
     {
-        int result;
-        if ((short)(_Getwctype(_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) == 0)
-        {
-            result = 0;
-        }
-        else
-        {
-            result = 1;
-        }
-        return (byte)result != 0;
+        return (_Getwctype(_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) != 0;
     }
     internal unsafe static char* CtypeWCharIs(global::std.ctype_wchar* self, char* _First, char* _Last, short* _Dest)
     {
@@ -379,15 +370,15 @@ internal partial class Module1
     }
     internal unsafe static char* CtypeWCharToLower(global::std.ctype_wchar* self, char* _First, char* _Last)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
-            global::std.ctype_wchar* table = (global::std.ctype_wchar*)((nint)self + 8);
+            global::_Ctypevec* table = (global::_Ctypevec*)((nint)self + 8);
             do
             {
-                *_First = _Towlower((char)(*(ushort*)_First), (global::_Ctypevec*)table);
-                _First = (char*)((nint)_First + 2);
+                *_First = _Towlower(*_First, table);
+                _First++;
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
         return _First;
     }
@@ -398,31 +389,22 @@ internal partial class Module1
     }
     internal unsafe static char* CtypeWCharToUpper(global::std.ctype_wchar* self, char* _First, char* _Last)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
-            global::std.ctype_wchar* table = (global::std.ctype_wchar*)((nint)self + 8);
+            global::_Ctypevec* table = (global::_Ctypevec*)((nint)self + 8);
             do
             {
-                *_First = _Towupper((char)(*(ushort*)_First), (global::_Ctypevec*)table);
-                _First = (char*)((nint)_First + 2);
+                *_First = _Towupper(*_First, table);
+                _First++;
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
         return _First;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool CtypeUShortIs(global::std.ctype_ushort* self, short _Maskval, ushort _Ch)
     {
-        int result;
-        if ((short)(_Getwctype((char)_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) == 0)
-        {
-            result = 0;
-        }
-        else
-        {
-            result = 1;
-        }
-        return (byte)result != 0;
+        return (_Getwctype((char)_Ch, (global::_Ctypevec*)((nint)self + 8)) & _Maskval) != 0;
     }
     internal unsafe static ushort* CtypeUShortIs(global::std.ctype_ushort* self, ushort* _First, ushort* _Last, short* _Dest)
     {
@@ -434,15 +416,15 @@ internal partial class Module1
     }
     internal unsafe static ushort* CtypeUShortToLower(global::std.ctype_ushort* self, ushort* _First, ushort* _Last)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
-            global::std.ctype_ushort* table = (global::std.ctype_ushort*)((nint)self + 8);
+            global::_Ctypevec* table = (global::_Ctypevec*)((nint)self + 8);
             do
             {
-                *(char*)_First = _Towlower((char)(*_First), (global::_Ctypevec*)table);
-                _First = (ushort*)((nint)_First + 2);
+                *_First = _Towlower((char)*_First, table);
+                _First++;
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
         return _First;
     }
@@ -452,22 +434,22 @@ internal partial class Module1
     }
     internal unsafe static ushort* CtypeUShortToUpper(global::std.ctype_ushort* self, ushort* _First, ushort* _Last)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
-            global::std.ctype_ushort* table = (global::std.ctype_ushort*)((nint)self + 8);
+            global::_Ctypevec* table = (global::_Ctypevec*)((nint)self + 8);
             do
             {
-                *(char*)_First = _Towupper((char)(*_First), (global::_Ctypevec*)table);
-                _First = (ushort*)((nint)_First + 2);
+                *_First = _Towupper((char)*_First, table);
+                _First++;
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
         return _First;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool ErrorCategoryEquals(global::std.error_category* self, global::std.error_category* _Right)
     {
-        return (byte)((nint)self == (nint)_Right ? 1 : 0) != 0;
+        return self == _Right;
     }
     internal unsafe static int ErrorCodeValue(global::std.error_code* self)
     {
@@ -494,16 +476,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool ErrorConditionEquals(global::std.error_condition* self, global::std.error_condition* _Right)
     {
-        int result;
-        if ((byte)(*(int*)((nint)self + 4) == *(int*)((nint)_Right + 4) ? 1 : 0) != 0 && *(int*)self == *(int*)_Right)
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return (byte)result != 0;
+        return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4) && *(int*)self == *(int*)_Right;
     }
     internal unsafe static global::std.error_condition* ErrorCategoryDefaultCondition(global::std.error_category* self, global::std.error_condition* result, int _Errval)
     {
@@ -514,16 +487,7 @@ internal partial class Module1
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool ErrorCategoryEquivalent(global::std.error_category* self, global::std.error_code* _Code, int _Errval)
     {
-        int result;
-        if ((byte)((nint)self == *(int*)((nint)_Code + 4) ? 1 : 0) != 0 && *(int*)_Code == _Errval)
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return (byte)result != 0;
+        return (nint)self == *(int*)((nint)_Code + 4) && *(int*)_Code == _Errval;
     }
     internal unsafe static void InitNext()
     {
@@ -931,11 +895,11 @@ internal partial class Module1
     }
     internal unsafe static int StreambufCharOverflow(global::std.streambuf_char* self, int meta)
     {
-        return -1;
+        return CharEof();
     }
     internal unsafe static int StreambufCharPbackfail(global::std.streambuf_char* self, int meta)
     {
-        return -1;
+        return CharEof();
     }
     internal unsafe static long StreambufCharShowmanyc(global::std.streambuf_char* self)
     {
@@ -943,7 +907,7 @@ internal partial class Module1
     }
     internal unsafe static int StreambufCharUnderflow(global::std.streambuf_char* self)
     {
-        return -1;
+        return CharEof();
     }
     internal unsafe static global::std.fpos* StreambufCharSeekoff(global::std.streambuf_char* self, global::std.fpos* result, long offset, int way, int mode)
     {
@@ -980,11 +944,11 @@ internal partial class Module1
     }
     internal unsafe static ushort StreambufWCharOverflow(global::std.streambuf_wchar* self, ushort meta)
     {
-        return 65535;
+        return WCharEof();
     }
     internal unsafe static ushort StreambufWCharPbackfail(global::std.streambuf_wchar* self, ushort meta)
     {
-        return 65535;
+        return WCharEof();
     }
     internal unsafe static long StreambufWCharShowmanyc(global::std.streambuf_wchar* self)
     {
@@ -992,7 +956,7 @@ internal partial class Module1
     }
     internal unsafe static ushort StreambufWCharUnderflow(global::std.streambuf_wchar* self)
     {
-        return 65535;
+        return WCharEof();
     }
     internal unsafe static global::std.fpos* StreambufWCharSeekoff(global::std.streambuf_wchar* self, global::std.fpos* result, long offset, int way, int mode)
     {
@@ -1029,11 +993,11 @@ internal partial class Module1
     }
     internal unsafe static ushort StreambufUShortOverflow(global::std.streambuf_ushort* self, ushort meta)
     {
-        return 65535;
+        return UShortEof();
     }
     internal unsafe static ushort StreambufUShortPbackfail(global::std.streambuf_ushort* self, ushort meta)
     {
-        return 65535;
+        return UShortEof();
     }
     internal unsafe static long StreambufUShortShowmanyc(global::std.streambuf_ushort* self)
     {
@@ -1041,7 +1005,7 @@ internal partial class Module1
     }
     internal unsafe static ushort StreambufUShortUnderflow(global::std.streambuf_ushort* self)
     {
-        return 65535;
+        return UShortEof();
     }
     internal unsafe static global::std.fpos* StreambufUShortSeekoff(global::std.streambuf_ushort* self, global::std.fpos* result, long offset, int way, int mode)
     {
@@ -1137,7 +1101,7 @@ internal partial class Module1
     }
     internal unsafe static void AllocatorDeallocate(global::std.allocator* self, sbyte* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal unsafe static uint StringMaxSize(global::std.basic_string* self)
     {
